@@ -1,4 +1,4 @@
-using Microsoft.Practices.Unity;
+using Unity;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.Excel;

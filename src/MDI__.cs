@@ -1,5 +1,5 @@
 using CefSharp;
-using Microsoft.Practices.Unity;
+using Unity;
 using Talrafen.Contracts.Data;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;

@@ -1,4 +1,4 @@
-using Microsoft.Practices.Unity;
+using Unity;
 using Talrafen.Contracts.Data.DataManagers;
 using System;
 using System.Windows.Forms;

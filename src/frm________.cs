@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Practices.Unity;
+using Unity;
 using Talrafen.Contracts;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Excel;
