@@ -1,0 +1,7 @@
+namespace Talrafen.Contracts.Excel
+{
+    public interface IExcel생성기
+    {
+        IExcel createExcel();
+    }
+}
