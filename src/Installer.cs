@@ -23,12 +23,12 @@ namespace Talrafen.WinFormApp
 
         private void Installer1_AfterInstall(object sender, System.Configuration.Install.InstallEventArgs e)
         {
-
+            바탕화면바로가기생성();
         }
 
         private void Installer_Committed(object sender, InstallEventArgs e)
         {
-
+            셀로실행();
         }
 
         /// <summary>
