@@ -1,6 +1,5 @@
 using CefSharp;
 using Unity;
-using Talrafen.Contracts.Data;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.Security;
@@ -20,7 +19,6 @@ using System.Security;
 using System.Windows.Forms;
 using Talrafen.OrderBiz.WinForm;
 using Talrafen.WinFormApp;
-using Talrafen.Contracts;
 using Talrafen.WebApiProxy.Data;
 using Talrafen.WebApiProxy.Login;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.Security;
-using Talrafen.Contracts.WebApi;
 using Talrafen.WebApiProxy.Security;
 
 namespace Talrafen.WinFormApp

@@ -2,8 +2,6 @@ using Talrafen.OrderBiz;
 using Talrafen.Contracts.Entities;
 using System.Drawing;
 using System.Linq;
-using Talrafen.Contracts.Services;
-using Talrafen.Contracts.Dtos;
 using Talrafen.Contracts.Entities;
 using Talrafen.Util;
 using System.Collections.Generic;

@@ -94,7 +94,7 @@ namespace Talrafen.WinFormApp {
 			// already shipped turns it off, so an empty selection never enables cancel.
 			취소가능여부 = 선택송장목록.Count > 0;
 			for(int i = 0, listCount = 선택송장목록.Count; i < listCount; i++) {
-				if(선택송장목록[i].CS상태 != CS상태.정상 || 선택송장목록[i].발송일시.HasValue) {
+				if(선택송장목록[i].CS상태 != Contracts.Entities.CS상태.정상 || 선택송장목록[i].발송일시.HasValue) {
 					취소가능여부 = false;
 					break;
 				}
@@ -104,7 +104,7 @@ namespace Talrafen.WinFormApp {
 		private void set취소복구가능여부() {
 			취소복구가능여부 = 선택송장목록.Count > 0;
 			for(int i = 0, listCount = 선택송장목록.Count; i < listCount; i++) {
-				if(선택송장목록[i].CS상태 != CS상태.취소 || 선택송장목록[i].발송일시.HasValue) {
+				if(선택송장목록[i].CS상태 != Contracts.Entities.CS상태.취소 || 선택송장목록[i].발송일시.HasValue) {
 					취소복구가능여부 = false;
 					break;
 				}
@@ -116,7 +116,7 @@ namespace Talrafen.WinFormApp {
 			for(int i = 0, listCount = 선택송장목록.Count; i < listCount; i++) {
 				// Return needs every row normal and already shipped; the cancel rule above is the
 				// mirror, needing every row unshipped.
-				if(선택송장목록[i].CS상태 != CS상태.정상 || !선택송장목록[i].발송일시.HasValue) {
+				if(선택송장목록[i].CS상태 != Contracts.Entities.CS상태.정상 || !선택송장목록[i].발송일시.HasValue) {
 					반품가능여부 = false;
 					break;
 				}
@@ -126,7 +126,7 @@ namespace Talrafen.WinFormApp {
 		private void set반품취소가능여부() {
 			반품취소가능여부 = 선택송장목록.Count > 0;
 			for(int i = 0, listCount = 선택송장목록.Count; i < listCount; i++) {
-				if(선택송장목록[i].CS상태 != CS상태.반품 || !선택송장목록[i].발송일시.HasValue) {
+				if(선택송장목록[i].CS상태 != Contracts.Entities.CS상태.반품 || !선택송장목록[i].발송일시.HasValue) {
 					반품취소가능여부 = false;
 					break;
 				}

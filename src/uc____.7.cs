@@ -1,7 +1,5 @@
-using Talrafen.Contracts;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
-using Talrafen.Contracts.Entities.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Talrafen.Contracts.Entities;
-using Talrafen.Contracts;
 using Talrafen.Contracts.SMIE;
 using Talrafen.Contracts.OrderBiz;
 

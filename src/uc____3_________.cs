@@ -11,7 +11,6 @@ using Talrafen.Contracts.SMIE;
 using Talrafen.Contracts.OrderBiz;
 using Talrafen.Contracts.Excel;
 using Talrafen.Contracts.Data.DataManagers;
-using Talrafen.Contracts.Util.XmlUtil;
 
 namespace Talrafen.WinFormApp
 {

@@ -1,4 +1,3 @@
-using Talrafen.Contracts;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.OrderBiz;
 using Talrafen.Util;

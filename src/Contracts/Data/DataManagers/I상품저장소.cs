@@ -1,0 +1,6 @@
+namespace Talrafen.Contracts.Data.DataManagers
+{
+    public interface I상품저장소 : I저장소
+    {
+    }
+}

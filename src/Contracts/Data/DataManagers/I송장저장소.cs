@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using Talrafen.Contracts.Entities;
+
+namespace Talrafen.Contracts.Data.DataManagers
+{
+    public interface I송장저장소 : I저장소
+    {
+        송장 select송장By송장일련번호(int 송장일련번호);
+        IEnumerable<송장> select송장목록By송장일련번호들(List<int> 송장일련번호들);
+        송장 select송장By주문번호순번(string 번호, string 순번);
+        int select송장일련번호By주문번호(string 주문번호);
+        int insertOrSelect송장일련번호(송장 송장, bool 새송장여부);
+        void delete송장IfEmpty(int 송장일련번호);
+        string update송장번호(int 택배사일련번호, int 송장일련번호, string 송장번호, bool 덮어쓰기);
+        발송처리결과 do발송처리By송장일련번호(int 송장일련번호);
+        발송처리결과 do발송처리By송장번호(string 송장번호);
+        발송취소처리결과 do발송취소처리By송장번호(string 송장번호);
+        페이징검색결과<송장> select발송대기목록(페이징검색조건 검색조건);
+        발송내역요약[] select발송내역요약By발송일자(DateTime 발송일자);
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using Talrafen.Contracts.Entities;
+
+namespace Talrafen.Contracts.Data.DataManagers
+{
+    public interface I주문저장소 : I저장소
+    {
+        IEnumerable<주문> select주문목록By송장일련번호들(int[] 송장일련번호들);
+        IEnumerable<주문> select정상주문목록(int 송장일련번호);
+        IEnumerable<주문> select교환수정주문목록(int 송장일련번호);
+        IEnumerable<주문> select교환주문목록(int 교환일련번호);
+        int? get주문일련번호(string 번호, string 순번);
+        int insert주문(주문 주문);
+    }
+}

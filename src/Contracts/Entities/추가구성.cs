@@ -1,0 +1,7 @@
+namespace Talrafen.Contracts.Entities
+{
+    public class 추가구성
+    {
+        public string 이름 { get; set; }
+    }
+}

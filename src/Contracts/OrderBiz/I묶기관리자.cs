@@ -1,0 +1,6 @@
+namespace Talrafen.Contracts.OrderBiz
+{
+    public interface I묶기관리자
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Talrafen.Contracts.OrderBiz
+{
+    public interface I보고서관리자
+    {
+    }
+}

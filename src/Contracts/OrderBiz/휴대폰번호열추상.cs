@@ -1,0 +1,7 @@
+namespace Talrafen.Contracts.OrderBiz
+{
+    public abstract class 휴대폰번호열추상 : 인쇄파일열속성
+    {
+        public override string 타입 { get { return "휴대폰번호"; } }
+    }
+}

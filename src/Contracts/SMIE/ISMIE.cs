@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using Talrafen.Contracts.Entities;
+
+namespace Talrafen.Contracts.SMIE
+{
+    public interface ISMIE
+    {
+        판매처 판매처 { get; }
+        bool Is로그인 { get; }
+        string 마지막에러 { get; }
+        int 발주서제목행 { get; }
+        bool 로그인();
+        UrlNavigationInfo[] get자동로그인URL();
+        Dictionary<요약정보항목, int> 요약조회(요약정보항목 항목);
+        주문원본[] 주문조회(주문검색조건 조건);
+        void 발주확인(주문원본[] 주문원본들);
+        string[] 발주서다운로드();
+    }
+}

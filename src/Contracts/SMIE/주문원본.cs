@@ -1,0 +1,6 @@
+namespace Talrafen.Contracts.SMIE
+{
+    public class 주문원본
+    {
+    }
+}

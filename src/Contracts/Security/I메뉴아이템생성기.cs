@@ -1,0 +1,6 @@
+namespace Talrafen.Contracts.Security
+{
+    public interface I메뉴아이템생성기
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Talrafen.Contracts.Security
+{
+    public interface I사용자
+    {
+        bool IsInRole(string role);
+    }
+}
