@@ -47,7 +47,7 @@ namespace Talrafen.WinFormApp
             {
                 if (CookieContainer != null)
                 {
-                    var collection = CookieContainer.GetCookies(new System.Uri("http://www.seller-service.example")).Cast<System.Net.Cookie>();
+                    var collection = CookieContainer.GetCookies(new System.Uri(프로그램환경설정.WebApiBaseUrl)).Cast<System.Net.Cookie>();
                     // SingleOrDefault throws if the container holds more than one AccessToken
                     // cookie for this address.
                     var tokenCookie = collection.SingleOrDefault(c => c.Name == "AccessToken");

@@ -1,7 +1,14 @@
+using System.Configuration;
+
 namespace Talrafen.WinFormApp
 {
     public class 프로그램환경설정
     {
+        // 서버 주소들은 App.config 의 appSettings 에서 온다.
+        public static string WebApiBaseUrl { get; set; } = ConfigurationManager.AppSettings["WebApiBaseUrl"];
+        public static string HomepageUrl { get; set; } = ConfigurationManager.AppSettings["HomepageUrl"];
+        public static string WebAppBaseUrl { get; set; } = ConfigurationManager.AppSettings["WebAppBaseUrl"];
+
         /// <summary>
         /// C# code run by Talrafen.Util.script.run, starting at 클래스명.메인메소드.
         /// </summary>

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -21,7 +23,34 @@ namespace Talrafen.WebApiProxy
         {
             PreserveReferencesHandling = PreserveReferencesHandling.Objects,
             ReferenceLoopHandling = ReferenceLoopHandling.Serialize,
+            Converters = { new 이미지변환기() },
         };
+
+        /// <summary>
+        /// 사이트 로고 같은 그림은 PNG 의 base64 문자열로 주고받는다.
+        /// </summary>
+        private class 이미지변환기 : JsonConverter
+        {
+            public override bool CanConvert(Type objectType)
+            {
+                return typeof(Image).IsAssignableFrom(objectType);
+            }
+
+            public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+            {
+                var 문자열 = reader.Value as string;
+                return string.IsNullOrEmpty(문자열) ? null : Image.FromStream(new MemoryStream(Convert.FromBase64String(문자열)));
+            }
+
+            public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+            {
+                using (var ms = new MemoryStream())
+                {
+                    ((Image)value).Save(ms, ImageFormat.Png);
+                    writer.WriteValue(Convert.ToBase64String(ms.ToArray()));
+                }
+            }
+        }
 
         public static T 호출<T>(string 인터페이스, string 메소드, params object[] 인자)
         {

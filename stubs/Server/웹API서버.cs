@@ -32,7 +32,7 @@ namespace Talrafen.Server
             계정 = new 계정서비스();
             서비스["계정관리자"] = 계정;
             // 저장소 클래스들은 자기가 구현한 I…저장소 이름으로 불린다.
-            foreach (var t in typeof(웹API서버).Assembly.GetTypes().Where(t => t.Namespace == "Talrafen.Server.저장소" && !t.IsAbstract))
+            foreach (var t in typeof(웹API서버).Assembly.GetTypes().Where(t => t.Namespace == "Talrafen.Server.저장소" && !t.IsAbstract && !t.IsNested))
             {
                 var 인스턴스 = Activator.CreateInstance(t, 데이터);
                 foreach (var i in t.GetInterfaces().Where(i => i.Name.EndsWith("저장소")))

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using Talrafen.Contracts.Data.DataManagers;
+using Talrafen.Contracts.Entities;
+
+namespace Talrafen.WebApiProxy.DataManagers
+{
+    public class CS저장소Proxy : 저장소Proxy, ICS저장소
+    {
+        public IEnumerable<CS> selectCS목록By주문일련번호(int 주문일련번호, bool 삭제된CS포함여부)
+        {
+            return 호출<IEnumerable<CS>>("selectCS목록By주문일련번호", 주문일련번호, 삭제된CS포함여부);
+        }
+
+        public 반품 select반품(int 반품일련번호)
+        {
+            return 호출<반품>("select반품", 반품일련번호);
+        }
+
+        public int select교환일련번호(int 주문일련번호)
+        {
+            return 호출<int>("select교환일련번호", 주문일련번호);
+        }
+    }
+}

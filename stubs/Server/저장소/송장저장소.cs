@@ -1,0 +1,177 @@
+// Replacement for the program's web API: I송장저장소 on the in-memory data.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Talrafen.Contracts.Data.DataManagers;
+using Talrafen.Contracts.Entities;
+
+namespace Talrafen.Server.저장소
+{
+    public class 송장저장소 : 저장소기반, I송장저장소
+    {
+        public 송장저장소(데이터 데이터) : base(데이터) { }
+
+        private 송장 찾기(int 송장일련번호)
+        {
+            return 데이터.송장목록.FirstOrDefault(s => s.일련번호 == 송장일련번호);
+        }
+
+        public 송장 select송장By송장일련번호(int 송장일련번호)
+        {
+            return 찾기(송장일련번호);
+        }
+
+        public IEnumerable<송장> select송장목록By송장일련번호들(List<int> 송장일련번호들)
+        {
+            return 데이터.송장목록.Where(s => 송장일련번호들.Contains(s.일련번호)).ToList();
+        }
+
+        public 송장 select송장By주문번호순번(string 번호, string 순번)
+        {
+            return 데이터.주문목록.FirstOrDefault(o => o.번호 == 번호 && o.순번 == 순번)?.송장;
+        }
+
+        public int select송장일련번호By주문번호(string 주문번호)
+        {
+            var 주문 = 데이터.주문목록.FirstOrDefault(o => o.번호 == 주문번호);
+            if (주문 == null)
+                throw new Exception(string.Format("주문번호 {0} 인 주문이 없습니다.", 주문번호));
+            return 주문.송장.일련번호;
+        }
+
+        /// <summary>
+        /// 송장의 주문 가운데 이미 저장된 것이 있으면 그 송장을, 없으면 새로 저장한 송장의 일련번호를 준다.
+        /// 주문은 insert주문으로 따로 저장한다.
+        /// </summary>
+        public int insertOrSelect송장일련번호(송장 송장, bool 새송장여부)
+        {
+            if (!새송장여부 && 송장.주문목록 != null)
+            {
+                foreach (var 주문 in 송장.주문목록)
+                {
+                    var 저장된주문 = 데이터.주문목록.FirstOrDefault(o => o.번호 == 주문.번호 && o.순번 == 주문.순번);
+                    if (저장된주문 != null) return 저장된주문.송장.일련번호;
+                }
+            }
+            var 새송장 = 송장;
+            새송장.일련번호 = 데이터.새번호("송장");
+            새송장.주문목록 = new 주문목록();
+            if (새송장.CS상태 == CS상태.CS없음) 새송장.CS상태 = CS상태.정상;
+            새송장.생성일시 = DateTime.Now;
+            데이터.송장목록.Add(새송장);
+            데이터.송장요약갱신(새송장);
+            return 새송장.일련번호;
+        }
+
+        public void delete송장IfEmpty(int 송장일련번호)
+        {
+            var 송장 = 찾기(송장일련번호);
+            if (송장 != null && 송장.주문목록.Count == 0)
+                데이터.송장목록.Remove(송장);
+        }
+
+        /// <summary>
+        /// 빈 문자열은 문제 없이 입력했다는 뜻이고, 그 밖의 문자열은 입력하지 않은 까닭이다.
+        /// </summary>
+        public string update송장번호(int 택배사일련번호, int 송장일련번호, string 송장번호, bool 덮어쓰기)
+        {
+            var 송장 = 찾기(송장일련번호);
+            if (송장 == null)
+                throw new Exception(string.Format("DB번호 {0} 인 송장이 없습니다.", 송장일련번호));
+            if (!string.IsNullOrEmpty(송장.번호) && 송장.번호 != 송장번호 && !덮어쓰기)
+                return string.Format("이미 송장번호({0})가 입력되어 있어 덮어쓰지 않았습니다.", 송장.번호);
+            송장.번호 = string.IsNullOrEmpty(송장번호) ? null : 송장번호;
+            송장.번호입력일시 = 송장.번호 == null ? (DateTime?)null : DateTime.Now;
+            송장.택배사 = 데이터.택배사목록.FirstOrDefault(t => t.일련번호 == 택배사일련번호) ?? 송장.택배사;
+            return "";
+        }
+
+        public 발송처리결과 do발송처리By송장일련번호(int 송장일련번호)
+        {
+            var 송장 = 찾기(송장일련번호);
+            return 발송처리(송장, 송장?.번호);
+        }
+
+        public 발송처리결과 do발송처리By송장번호(string 송장번호)
+        {
+            return 발송처리(데이터.송장목록.FirstOrDefault(s => s.번호 == 송장번호), 송장번호);
+        }
+
+        private 발송처리결과 발송처리(송장 송장, string 송장번호)
+        {
+            var 결과 = new 발송처리결과 { 송장번호 = 송장번호, 송장 = 송장 };
+            if (송장 == null || string.IsNullOrEmpty(송장.번호))
+            {
+                결과.발송결과메세지 = "등록되지 않은 송장번호입니다.";
+                결과.음성파일이름 = "err";
+            }
+            else if (송장.CS상태 == CS상태.취소)
+            {
+                결과.발송결과메세지 = "취소된 송장입니다. 발송하지 마세요.";
+                결과.음성파일이름 = "cancel";
+            }
+            else if (송장.발송보류여부)
+            {
+                결과.발송결과메세지 = "발송보류된 송장입니다. 발송하지 마세요.";
+                결과.음성파일이름 = "stop";
+            }
+            else if (송장.발송일시 != null)
+            {
+                결과.발송결과메세지 = string.Format("이미 발송처리된 송장입니다. ({0:MM/dd HH:mm})", 송장.발송일시);
+                결과.음성파일이름 = "already";
+            }
+            else
+            {
+                송장.발송일시 = DateTime.Now;
+                결과.발송성공여부 = true;
+                결과.발송결과메세지 = "발송처리 되었습니다.";
+                결과.음성파일이름 = "ok";
+            }
+            return 결과;
+        }
+
+        public 발송취소처리결과 do발송취소처리By송장번호(string 송장번호)
+        {
+            var 결과 = new 발송취소처리결과 { 송장번호 = 송장번호 };
+            var 송장 = 데이터.송장목록.FirstOrDefault(s => s.번호 == 송장번호);
+            if (송장 == null)
+            {
+                결과.발송취소결과메세지 = "등록되지 않은 송장번호입니다.";
+                결과.음성파일이름 = "err";
+            }
+            else if (송장.발송일시 == null)
+            {
+                결과.발송취소결과메세지 = "발송처리되지 않은 송장입니다.";
+                결과.음성파일이름 = "err";
+            }
+            else
+            {
+                송장.발송일시 = null;
+                결과.발송취소성공여부 = true;
+                결과.발송취소결과메세지 = "발송취소 되었습니다.";
+                결과.음성파일이름 = "p_cancel_ok";
+            }
+            return 결과;
+        }
+
+        /// <summary>
+        /// 송장번호가 있고 아직 발송하지 않은 정상 송장 (보류 제외), 페이지는 1부터.
+        /// </summary>
+        public 페이징검색결과<송장> select발송대기목록(페이징검색조건 검색조건)
+        {
+            var 목록 = 데이터.송장목록.Where(s => !string.IsNullOrEmpty(s.번호) && s.발송일시 == null && !s.발송보류여부
+                && (s.CS상태 == CS상태.정상 || s.CS상태 == CS상태.부분취소)).OrderBy(s => s.일련번호);
+            int 건수 = 검색조건.페이지당건수 > 0 ? 검색조건.페이지당건수 : int.MaxValue;
+            return new 페이징검색결과<송장> { Items = 목록.Skip((Math.Max(1, 검색조건.페이지) - 1) * 건수).Take(건수).ToList() };
+        }
+
+        public 발송내역요약[] select발송내역요약By발송일자(DateTime 발송일자)
+        {
+            return 데이터.송장목록.Where(s => s.발송일시 != null && s.발송일시.Value.Date == 발송일자.Date)
+                .SelectMany(s => s.주문목록)
+                .GroupBy(o => o.판매처.일련번호)
+                .Select(g => new 발송내역요약 { 판매처일련번호 = g.Key, 주문수 = g.Count(), 송장수 = g.Select(o => o.송장).Distinct().Count() })
+                .ToArray();
+        }
+    }
+}

@@ -1,0 +1,53 @@
+// Replacement for the program's web API: I주문저장소 on the in-memory data.
+using System.Collections.Generic;
+using System.Linq;
+using Talrafen.Contracts.Data.DataManagers;
+using Talrafen.Contracts.Entities;
+
+namespace Talrafen.Server.저장소
+{
+    public class 주문저장소 : 저장소기반, I주문저장소
+    {
+        public 주문저장소(데이터 데이터) : base(데이터) { }
+
+        public IEnumerable<주문> select주문목록By송장일련번호들(int[] 송장일련번호들)
+        {
+            return 데이터.주문목록.Where(o => 송장일련번호들.Contains(o.송장.일련번호)).ToList();
+        }
+
+        public IEnumerable<주문> select정상주문목록(int 송장일련번호)
+        {
+            return 데이터.주문목록.Where(o => o.송장.일련번호 == 송장일련번호
+                && (o.CS상태 == null || o.CS상태 == CS상태.CS없음 || o.CS상태 == CS상태.정상)).ToList();
+        }
+
+        public IEnumerable<주문> select교환수정주문목록(int 송장일련번호)
+        {
+            return 데이터.주문목록.Where(o => o.송장.일련번호 == 송장일련번호).ToList();
+        }
+
+        public IEnumerable<주문> select교환주문목록(int 교환일련번호)
+        {
+            return 데이터.CS목록.Where(c => c.CS유형 == CS유형.교환 && c.주문 != null && c.주문.일련번호 == 교환일련번호)
+                .Select(c => c.주문).ToList();
+        }
+
+        public int? get주문일련번호(string 번호, string 순번)
+        {
+            return 데이터.주문목록.FirstOrDefault(o => o.번호 == 번호 && o.순번 == 순번)?.일련번호;
+        }
+
+        /// <summary>
+        /// 주문.송장.일련번호 의 송장에 주문을 넣는다.
+        /// </summary>
+        public int insert주문(주문 주문)
+        {
+            var 송장 = 데이터.송장목록.First(s => s.일련번호 == 주문.송장.일련번호);
+            주문.일련번호 = 데이터.새번호("주문");
+            주문.판매처 = 데이터.판매처목록.FirstOrDefault(p => p.일련번호 == 주문.판매처?.일련번호) ?? 주문.판매처;
+            데이터.주문목록.Add(주문);
+            데이터.주문연결(송장, 주문);
+            return 주문.일련번호;
+        }
+    }
+}
