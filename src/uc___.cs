@@ -102,7 +102,7 @@ namespace Talrafen.WinFormApp
                     페이지새로고침EventArgs args = new 페이지새로고침EventArgs(_페이지크기, _현재페이지);
                     // The handler is raised later through BeginInvoke, so the setter returns
                     // before the host reacts.
-                    this.MDIClientSupport.BeginInvoke(this, () =>
+                    MDIClientSupport.BeginInvoke(this, () =>
                     {
                         페이지클릭(this, args);
                     });
