@@ -4,9 +4,6 @@ using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.Security;
 using Talrafen.Util;
-using Talrafen.Util.Log;
-using Talrafen.WinFormApp.Helpers;
-using Talrafen.WinFormApp.App_Extensions;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -17,10 +14,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
-using Talrafen.OrderBiz.WinForm;
 using Talrafen.WinFormApp;
-using Talrafen.WebApiProxy.Data;
-using Talrafen.WebApiProxy.Login;
 
 namespace Talrafen.WinFormApp
 {
@@ -86,6 +80,8 @@ namespace Talrafen.WinFormApp
             // The notifier's first refresh runs behind a progress dialog while seller site
             // connections are set up.
             frm진행상태.Run(new Action(this.신규주문알리미.새로고침), "프로그램 초기화중...", "잠시만 기다려주세요 (판매처사이트 연결 구성중)", false);
+
+            check사용만료여부();
         }
 
         private static void InitializeCefSharp(로컬사용자 사용자)

@@ -1,4 +1,3 @@
-using NBug.Core.Submission;
 using Talrafen.Contracts.Entities;
 using Talrafen.WinFormApp.Properties;
 using System;

@@ -254,7 +254,7 @@ namespace Talrafen.WinFormApp
 				{
 					음성파일이름 = "w_" + 음성파일이름;
 				}
-				Talrafen.Util.사운드.playSound(음성파일이름);
+				사운드.playSound(음성파일이름);
 			}
 			catch { }
 		}
