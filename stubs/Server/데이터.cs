@@ -24,6 +24,7 @@ namespace Talrafen.Server
         public List<검색기록> 검색기록목록 { get; } = new List<검색기록>();
         public List<string> 로그 { get; } = new List<string>();
         public Dictionary<string, 환경설정> 환경설정목록 { get; } = new Dictionary<string, 환경설정>();
+        public List<주문입력차수> 주문입력차수목록 { get; } = new List<주문입력차수>();
 
         private readonly Dictionary<string, int> 번호 = new Dictionary<string, int>();
 
@@ -59,5 +60,17 @@ namespace Talrafen.Server
             송장.정상주문수 = 정상주문.Count;
             송장.총금액 = 정상주문.Sum(o => o.금액);
         }
+    }
+
+    /// <summary>
+    /// 주문수집 한 차례: 어느 판매처에서 어떤 방법(과 파일)으로 언제 수집했는지.
+    /// </summary>
+    public class 주문입력차수
+    {
+        public int 일련번호 { get; set; }
+        public int 판매처일련번호 { get; set; }
+        public 주문수집방법 주문수집방법 { get; set; }
+        public string 파일경로 { get; set; }
+        public DateTime 입력일시 { get; set; }
     }
 }

@@ -26,5 +26,6 @@ namespace Talrafen.Contracts.Entities
         public 사람 주문자 { get; set; }
         public 전화 주문자전화 { get; set; }
         public 주문부가정보 부가정보 { get; set; }
+        public int 주문입력차수일련번호 { get; set; }
     }
 }

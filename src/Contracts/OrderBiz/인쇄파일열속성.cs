@@ -1,3 +1,5 @@
+using Talrafen.Contracts.Entities;
+
 namespace Talrafen.Contracts.OrderBiz
 {
     /// <summary>
@@ -8,5 +10,12 @@ namespace Talrafen.Contracts.OrderBiz
         public abstract string 타입 { get; }
 
         public string 열제목 { get; set; }
+
+        /// <summary>
+        /// The column's cell text for a 송장: one text per order for the columns that describe each product
+        /// of a bundle (상품명, 상품번호), one text for the whole 송장 otherwise. The print-file generator
+        /// joins several by the bundle separator setting or spreads them over rows or columns.
+        /// </summary>
+        public abstract string[] get값목록(송장 송장);
     }
 }

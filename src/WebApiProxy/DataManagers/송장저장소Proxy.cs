@@ -66,5 +66,15 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<발송내역요약[]>("select발송내역요약By발송일자", 발송일자);
         }
+
+        public IEnumerable<송장> select송장목록By주문입력차수일련번호(int? 주문입력차수일련번호)
+        {
+            return 호출<IEnumerable<송장>>("select송장목록By주문입력차수일련번호", 주문입력차수일련번호);
+        }
+
+        public int copy송장(int 송장일련번호)
+        {
+            return 호출<int>("copy송장", 송장일련번호);
+        }
     }
 }

@@ -35,5 +35,10 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<int>("insert주문", 주문);
         }
+
+        public int insert주문입력차수(int 판매처일련번호, 주문수집방법 주문수집방법, string 파일경로)
+        {
+            return 호출<int>("insert주문입력차수", 판매처일련번호, 주문수집방법, 파일경로);
+        }
     }
 }

@@ -173,5 +173,49 @@ namespace Talrafen.Server.저장소
                 .Select(g => new 발송내역요약 { 판매처일련번호 = g.Key, 주문수 = g.Count(), 송장수 = g.Select(o => o.송장).Distinct().Count() })
                 .ToArray();
         }
+
+        public IEnumerable<송장> select송장목록By주문입력차수일련번호(int? 주문입력차수일련번호)
+        {
+            int 차수 = 주문입력차수일련번호 ?? 데이터.주문입력차수목록.Select(c => c.일련번호).DefaultIfEmpty().Max();
+            return 데이터.송장목록.Where(s => s.주문목록.Any(o => o.주문입력차수일련번호 == 차수)).ToList();
+        }
+
+        /// <summary>
+        /// 송장과 그 주문들을 새 송장과 새 주문들로 복사한다. 송장번호, 발송, CS 는 복사하지 않는다.
+        /// </summary>
+        public int copy송장(int 송장일련번호)
+        {
+            var 원본 = 찾기(송장일련번호);
+            var 복사 = 속성복사(원본);
+            복사.일련번호 = 데이터.새번호("송장");
+            복사.CS상태 = CS상태.정상;
+            복사.배송상태 = null;
+            복사.번호 = null;
+            복사.번호입력일시 = null;
+            복사.발송일시 = null;
+            복사.생성일시 = DateTime.Now;
+            복사.주문목록 = new 주문목록();
+            데이터.송장목록.Add(복사);
+            foreach (var 주문 in 원본.주문목록.ToList())
+            {
+                var 주문복사 = 속성복사(주문);
+                주문복사.일련번호 = 데이터.새번호("주문");
+                주문복사.CS상태 = null;
+                주문복사.반품처리상태 = null;
+                주문복사.CS수 = 0;
+                데이터.주문목록.Add(주문복사);
+                데이터.주문연결(복사, 주문복사);
+            }
+            데이터.송장요약갱신(복사);
+            return 복사.일련번호;
+        }
+
+        private static T 속성복사<T>(T 원본) where T : new()
+        {
+            var 복사 = new T();
+            foreach (var p in typeof(T).GetProperties())
+                p.SetValue(복사, p.GetValue(원본));
+            return 복사;
+        }
     }
 }

@@ -1,4 +1,5 @@
 // Replacement for the program's web API: I주문저장소 on the in-memory data.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Talrafen.Contracts.Data.DataManagers;
@@ -48,6 +49,20 @@ namespace Talrafen.Server.저장소
             데이터.주문목록.Add(주문);
             데이터.주문연결(송장, 주문);
             return 주문.일련번호;
+        }
+
+        public int insert주문입력차수(int 판매처일련번호, 주문수집방법 주문수집방법, string 파일경로)
+        {
+            var 차수 = new 주문입력차수
+            {
+                일련번호 = 데이터.새번호("주문입력차수"),
+                판매처일련번호 = 판매처일련번호,
+                주문수집방법 = 주문수집방법,
+                파일경로 = 파일경로,
+                입력일시 = DateTime.Now,
+            };
+            데이터.주문입력차수목록.Add(차수);
+            return 차수.일련번호;
         }
     }
 }

@@ -18,5 +18,13 @@ namespace Talrafen.Contracts.Data.DataManagers
         발송취소처리결과 do발송취소처리By송장번호(string 송장번호);
         페이징검색결과<송장> select발송대기목록(페이징검색조건 검색조건);
         발송내역요약[] select발송내역요약By발송일자(DateTime 발송일자);
+        /// <summary>
+        /// The invoices holding orders of the given collection batch; null means the last batch recorded.
+        /// </summary>
+        IEnumerable<송장> select송장목록By주문입력차수일련번호(int? 주문입력차수일련번호);
+        /// <summary>
+        /// Copies the invoice and its orders into a new invoice and returns the new invoice's serial.
+        /// </summary>
+        int copy송장(int 송장일련번호);
     }
 }

@@ -11,5 +11,9 @@ namespace Talrafen.Contracts.Data.DataManagers
         IEnumerable<주문> select교환주문목록(int 교환일련번호);
         int? get주문일련번호(string 번호, string 순번);
         int insert주문(주문 주문);
+        /// <summary>
+        /// Records a new collection batch of a seller and returns its serial.
+        /// </summary>
+        int insert주문입력차수(int 판매처일련번호, 주문수집방법 주문수집방법, string 파일경로);
     }
 }
