@@ -121,7 +121,7 @@ namespace Talrafen.WinFormApp
 
 			try {
 
-				InternetExplorer webBrowser = (InternetExplorer)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("0002DF01-0000-0000-C000-000000000046")));
+				InternetExplorer webBrowser = new InternetExplorer();
 				webBrowser.Visible = true;
 				SetForegroundWindow((IntPtr)webBrowser.HWND);
 
@@ -170,7 +170,7 @@ namespace Talrafen.WinFormApp
 			InternetExplorer webBrowser = null;
 
 			try {
-				webBrowser = (InternetExplorer)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("0002DF01-0000-0000-C000-000000000046")));
+				webBrowser = new InternetExplorer();
 				webBrowser.Visible = true;
 				SetForegroundWindow((IntPtr)webBrowser.HWND);
 				webBrowser.Navigate(판매처.사이트.로그인URL);

@@ -8,6 +8,7 @@ namespace Talrafen.WinFormApp
         public static string WebApiBaseUrl { get; set; } = ConfigurationManager.AppSettings["WebApiBaseUrl"];
         public static string HomepageUrl { get; set; } = ConfigurationManager.AppSettings["HomepageUrl"];
         public static string WebAppBaseUrl { get; set; } = ConfigurationManager.AppSettings["WebAppBaseUrl"];
+        public static string 판매처사이트주소 { get; set; } = ConfigurationManager.AppSettings["판매처사이트주소"];
 
         /// <summary>
         /// C# code run by Talrafen.Util.script.run, starting at 클래스명.메인메소드.

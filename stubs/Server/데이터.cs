@@ -24,6 +24,8 @@ namespace Talrafen.Server
         public List<검색기록> 검색기록목록 { get; } = new List<검색기록>();
         public List<string> 로그 { get; } = new List<string>();
         public Dictionary<string, 환경설정> 환경설정목록 { get; } = new Dictionary<string, 환경설정>();
+        // 판매처일련번호 → 그 판매처의 주문파일 열설정.
+        public Dictionary<int, 주문수집엑셀열설정> 주문수집엑셀열설정목록 { get; } = new Dictionary<int, 주문수집엑셀열설정>();
 
         private readonly Dictionary<string, int> 번호 = new Dictionary<string, int>();
 

@@ -24,6 +24,7 @@ namespace Talrafen.Server
         public 데이터 데이터 { get; private set; }
         public 계정서비스 계정 { get; private set; }
         public int Port { get; private set; }
+        public 판매처사이트 판매처사이트 { get; private set; }
 
         public 웹API서버(int port, string 주문파일)
         {
@@ -31,6 +32,7 @@ namespace Talrafen.Server
             데이터 = 데이터.load(Path.Combine(Path.GetDirectoryName(typeof(웹API서버).Assembly.Location), "seed.json"));
             계정 = new 계정서비스();
             서비스["계정관리자"] = 계정;
+            판매처사이트 = new 판매처사이트(주문파일);
             // 저장소 클래스들은 자기가 구현한 I…저장소 이름으로 불린다.
             foreach (var t in typeof(웹API서버).Assembly.GetTypes().Where(t => t.Namespace == "Talrafen.Server.저장소" && !t.IsAbstract && !t.IsNested))
             {
@@ -63,6 +65,12 @@ namespace Talrafen.Server
 
         private void 처리(HttpListenerContext ctx)
         {
+            var 주소 = ctx.Request.Url.AbsolutePath.Trim('/').Split('/');
+            if (주소.Length == 3 && 주소[0] == "market")
+            {
+                판매처사이트.처리(ctx, Uri.UnescapeDataString(주소[1]), 주소[2]);
+                return;
+            }
             int status = 200;
             string 응답;
             try

@@ -5,5 +5,6 @@ namespace Talrafen.Contracts.Entities
         교환,
         반품,
         맞교환,
+        취소,
     }
 }

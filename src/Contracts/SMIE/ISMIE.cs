@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Talrafen.Contracts.Entities;
+using Talrafen.Contracts.OrderBiz;
 
 namespace Talrafen.Contracts.SMIE
 {
@@ -15,5 +16,7 @@ namespace Talrafen.Contracts.SMIE
         주문원본[] 주문조회(주문검색조건 조건);
         void 발주확인(주문원본[] 주문원본들);
         string[] 발주서다운로드();
+        주문원본[] 취소주문조회();
+        송장번호전송결과 송장번호전송(주문 주문, string 택배사코드, string 송장번호);
     }
 }

@@ -20,5 +20,10 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<int>("select교환일련번호", 주문일련번호);
         }
+
+        public CS insert취소CS(int 주문일련번호)
+        {
+            return 호출<CS>("insert취소CS", 주문일련번호);
+        }
     }
 }

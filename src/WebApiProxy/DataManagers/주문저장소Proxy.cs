@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
@@ -34,6 +35,11 @@ namespace Talrafen.WebApiProxy.DataManagers
         public int insert주문(주문 주문)
         {
             return 호출<int>("insert주문", 주문);
+        }
+
+        public IEnumerable<주문> select발송주문목록(int 판매처일련번호, DateTime 발송일자)
+        {
+            return 호출<IEnumerable<주문>>("select발송주문목록", 판매처일련번호, 발송일자);
         }
     }
 }

@@ -20,5 +20,10 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             호출("update판매처", 판매처);
         }
+
+        public 주문수집엑셀열설정 select주문수집엑셀열설정(int 판매처일련번호)
+        {
+            return 호출<주문수집엑셀열설정>("select주문수집엑셀열설정", 판매처일련번호);
+        }
     }
 }

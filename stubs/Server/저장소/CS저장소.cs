@@ -25,5 +25,20 @@ namespace Talrafen.Server.저장소
             var cs = 데이터.CS목록.FirstOrDefault(c => c.CS유형 == CS유형.교환 && c.주문 != null && c.주문.일련번호 == 주문일련번호);
             return cs == null ? 0 : cs.주문.일련번호;
         }
+
+        public CS insert취소CS(int 주문일련번호)
+        {
+            var 주문 = 데이터.주문목록.First(o => o.일련번호 == 주문일련번호);
+            if (데이터.CS목록.Any(c => c.CS유형 == CS유형.취소 && c.주문 == 주문))
+                return null;
+            var cs = new CS { CS유형 = CS유형.취소, 주문 = 주문 };
+            데이터.CS목록.Add(cs);
+            주문.CS상태 = CS상태.취소;
+            주문.CS수++;
+            var 송장 = 주문.송장;
+            송장.CS상태 = 송장.주문목록.All(o => o.CS상태 == CS상태.취소) ? CS상태.취소 : CS상태.부분취소;
+            데이터.송장요약갱신(송장);
+            return cs;
+        }
     }
 }

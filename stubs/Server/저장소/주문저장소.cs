@@ -1,4 +1,5 @@
 // Replacement for the program's web API: I주문저장소 on the in-memory data.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Talrafen.Contracts.Data.DataManagers;
@@ -48,6 +49,12 @@ namespace Talrafen.Server.저장소
             데이터.주문목록.Add(주문);
             데이터.주문연결(송장, 주문);
             return 주문.일련번호;
+        }
+
+        public IEnumerable<주문> select발송주문목록(int 판매처일련번호, DateTime 발송일자)
+        {
+            return 데이터.주문목록.Where(o => o.판매처?.일련번호 == 판매처일련번호
+                && o.송장.발송일시 != null && o.송장.발송일시.Value.Date == 발송일자.Date).ToList();
         }
     }
 }

@@ -32,5 +32,12 @@ namespace Talrafen.Server.저장소
             foreach (var 주문 in 데이터.주문목록.Where(o => o.판매처?.일련번호 == 판매처.일련번호))
                 주문.판매처 = 판매처;
         }
+
+        public 주문수집엑셀열설정 select주문수집엑셀열설정(int 판매처일련번호)
+        {
+            주문수집엑셀열설정 열설정;
+            데이터.주문수집엑셀열설정목록.TryGetValue(판매처일련번호, out 열설정);
+            return 열설정;
+        }
     }
 }

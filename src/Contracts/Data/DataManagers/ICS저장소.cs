@@ -8,5 +8,10 @@ namespace Talrafen.Contracts.Data.DataManagers
         IEnumerable<CS> selectCS목록By주문일련번호(int 주문일련번호, bool 삭제된CS포함여부);
         반품 select반품(int 반품일련번호);
         int select교환일련번호(int 주문일련번호);
+        /// <summary>
+        /// 주문에 취소 CS를 남기고 주문을 취소, 송장을 취소 (모든 주문이 취소됐을 때) 또는 부분취소로 한다.
+        /// 이미 취소 CS가 있는 주문은 그대로 두고 null.
+        /// </summary>
+        CS insert취소CS(int 주문일련번호);
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Talrafen.Contracts.Entities;
 
@@ -11,5 +12,9 @@ namespace Talrafen.Contracts.Data.DataManagers
         IEnumerable<주문> select교환주문목록(int 교환일련번호);
         int? get주문일련번호(string 번호, string 순번);
         int insert주문(주문 주문);
+        /// <summary>
+        /// 판매처의 주문 가운데 그날 발송된 송장의 주문들 (주문.송장 포함).
+        /// </summary>
+        IEnumerable<주문> select발송주문목록(int 판매처일련번호, DateTime 발송일자);
     }
 }
