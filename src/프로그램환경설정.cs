@@ -14,6 +14,7 @@ namespace Talrafen.WinFormApp
         public static string WebApiBaseUrl { get; set; } = ConfigurationManager.AppSettings["WebApiBaseUrl"];
         public static string HomepageUrl { get; set; } = ConfigurationManager.AppSettings["HomepageUrl"];
         public static string WebAppBaseUrl { get; set; } = ConfigurationManager.AppSettings["WebAppBaseUrl"];
+        public static string 판매처사이트주소 { get; set; } = ConfigurationManager.AppSettings["판매처사이트주소"];
 
         private readonly Dictionary<string, 환경설정> 항목들 = new Dictionary<string, 환경설정>();
         private bool 모두읽음;

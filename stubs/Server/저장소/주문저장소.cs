@@ -64,5 +64,11 @@ namespace Talrafen.Server.저장소
             데이터.주문입력차수목록.Add(차수);
             return 차수.일련번호;
         }
+
+        public IEnumerable<주문> select발송주문목록(int 판매처일련번호, DateTime 발송일자)
+        {
+            return 데이터.주문목록.Where(o => o.판매처?.일련번호 == 판매처일련번호
+                && o.송장.발송일시 != null && o.송장.발송일시.Value.Date == 발송일자.Date).ToList();
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Talrafen.Contracts.Entities;
 
@@ -15,5 +16,9 @@ namespace Talrafen.Contracts.Data.DataManagers
         /// Records a new collection batch of a seller and returns its serial.
         /// </summary>
         int insert주문입력차수(int 판매처일련번호, 주문수집방법 주문수집방법, string 파일경로);
+        /// <summary>
+        /// 판매처의 주문 가운데 그날 발송된 송장의 주문들 (주문.송장 포함).
+        /// </summary>
+        IEnumerable<주문> select발송주문목록(int 판매처일련번호, DateTime 발송일자);
     }
 }
