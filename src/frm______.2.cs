@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Talrafen.Exceptions;
-using Talrafen.Util.Win;
 
 namespace Talrafen.WinFormApp
 {

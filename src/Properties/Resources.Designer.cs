@@ -64,6 +64,16 @@ namespace Talrafen.WinFormApp.Properties
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("교환주문", resourceCulture))); }
         }
 
+        internal static System.Drawing.Bitmap 닫기3
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("닫기3", resourceCulture))); }
+        }
+
+        internal static System.Drawing.Bitmap 경고
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("경고", resourceCulture))); }
+        }
+
         internal static System.Drawing.Bitmap 닫기2
         {
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("닫기2", resourceCulture))); }

@@ -24,6 +24,7 @@ namespace Talrafen.Server
         public List<검색기록> 검색기록목록 { get; } = new List<검색기록>();
         public List<string> 로그 { get; } = new List<string>();
         public Dictionary<string, 환경설정> 환경설정목록 { get; } = new Dictionary<string, 환경설정>();
+        public List<교환기록> 교환목록 { get; } = new List<교환기록>();
 
         private readonly Dictionary<string, int> 번호 = new Dictionary<string, int>();
 
@@ -58,6 +59,61 @@ namespace Talrafen.Server
             송장.대표주문 = 송장.주문목록.FirstOrDefault();
             송장.정상주문수 = 정상주문.Count;
             송장.총금액 = 정상주문.Sum(o => o.금액);
+            배송상태갱신(송장);
         }
+
+        /// <summary>
+        /// 발송했으면 발송완료, 송장번호가 있으면 발송대기, 없으면 인쇄대기.
+        /// </summary>
+        public void 배송상태갱신(송장 송장)
+        {
+            송장.배송상태 = 송장.발송일시 != null ? "발송완료" : !string.IsNullOrEmpty(송장.번호) ? "발송대기" : "인쇄대기";
+        }
+
+        /// <summary>
+        /// 주문을 지금 송장에서 빼서 다른 송장에 넣는다.
+        /// </summary>
+        public void 주문이동(주문 주문, 송장 송장)
+        {
+            var 이전송장 = 주문.송장;
+            if (이전송장 == 송장) return;
+            if (이전송장 != null && 이전송장.주문목록 != null)
+            {
+                이전송장.주문목록.Remove(주문);
+                송장요약갱신(이전송장);
+            }
+            주문연결(송장, 주문);
+        }
+
+        /// <summary>
+        /// 주문의 반품(또는 교환 회수) 요청을 만든다.
+        /// </summary>
+        public void 반품요청추가(주문 주문, CS유형 CS유형)
+        {
+            var cs = new CS { CS유형 = CS유형, 주문 = 주문 };
+            CS목록.Add(cs);
+            반품목록.Add(new 반품 { 일련번호 = 새번호("반품"), CS = cs, 반품처리상태 = 반품처리상태.반품요청, 요청일시 = DateTime.Now });
+            주문.반품처리상태 = 반품처리상태.반품요청;
+        }
+
+        /// <summary>
+        /// 주문의 반품 요청과 그 CS를 지운다.
+        /// </summary>
+        public void 반품요청삭제(주문 주문, CS유형 CS유형)
+        {
+            반품목록.RemoveAll(r => r.CS.주문 == 주문 && r.CS.CS유형 == CS유형);
+            CS목록.RemoveAll(c => c.주문 == 주문 && c.CS유형 == CS유형);
+            주문.반품처리상태 = null;
+        }
+    }
+
+    /// <summary>
+    /// 교환 한 건: 원래 송장의 교환할 주문들과, 그 주문들을 다시 보내려고 만든 송장.
+    /// </summary>
+    public class 교환기록
+    {
+        public int 일련번호 { get; set; }
+        public List<int> 주문일련번호들 { get; set; } = new List<int>();
+        public int 생성송장일련번호 { get; set; }
     }
 }

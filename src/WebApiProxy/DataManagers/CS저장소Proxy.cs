@@ -20,5 +20,25 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<int>("select교환일련번호", 주문일련번호);
         }
+
+        public int do반품수거(int 반품일련번호)
+        {
+            return 호출<int>("do반품수거", 반품일련번호);
+        }
+
+        public void do반품수거취소(int 반품일련번호)
+        {
+            호출("do반품수거취소", 반품일련번호);
+        }
+
+        public 교환입력결과 insert교환(int 송장일련번호, List<int> 주문일련번호들)
+        {
+            return 호출<교환입력결과>("insert교환", 송장일련번호, 주문일련번호들);
+        }
+
+        public void update교환(int 교환일련번호, List<int> 주문일련번호들)
+        {
+            호출("update교환", 교환일련번호, 주문일련번호들);
+        }
     }
 }

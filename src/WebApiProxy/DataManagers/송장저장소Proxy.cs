@@ -66,5 +66,25 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<발송내역요약[]>("select발송내역요약By발송일자", 발송일자);
         }
+
+        public void delete송장목록(List<int> 송장일련번호들)
+        {
+            호출("delete송장목록", 송장일련번호들);
+        }
+
+        public void update송장(송장 송장)
+        {
+            호출("update송장", 송장);
+        }
+
+        public void update송장CS상태(List<int> 송장일련번호들, CS상태 CS상태)
+        {
+            호출("update송장CS상태", 송장일련번호들, CS상태);
+        }
+
+        public void update발송보류여부(List<int> 송장일련번호들, bool 발송보류여부)
+        {
+            호출("update발송보류여부", 송장일련번호들, 발송보류여부);
+        }
     }
 }

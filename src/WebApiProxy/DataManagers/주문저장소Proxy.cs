@@ -35,5 +35,10 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<int>("insert주문", 주문);
         }
+
+        public void update주문송장(int 주문일련번호, int 송장일련번호)
+        {
+            호출("update주문송장", 주문일련번호, 송장일련번호);
+        }
     }
 }

@@ -83,6 +83,7 @@ namespace Talrafen.Server.저장소
             송장.번호 = string.IsNullOrEmpty(송장번호) ? null : 송장번호;
             송장.번호입력일시 = 송장.번호 == null ? (DateTime?)null : DateTime.Now;
             송장.택배사 = 데이터.택배사목록.FirstOrDefault(t => t.일련번호 == 택배사일련번호) ?? 송장.택배사;
+            데이터.배송상태갱신(송장);
             return "";
         }
 
@@ -123,6 +124,7 @@ namespace Talrafen.Server.저장소
             else
             {
                 송장.발송일시 = DateTime.Now;
+                데이터.배송상태갱신(송장);
                 결과.발송성공여부 = true;
                 결과.발송결과메세지 = "발송처리 되었습니다.";
                 결과.음성파일이름 = "ok";
@@ -147,6 +149,7 @@ namespace Talrafen.Server.저장소
             else
             {
                 송장.발송일시 = null;
+                데이터.배송상태갱신(송장);
                 결과.발송취소성공여부 = true;
                 결과.발송취소결과메세지 = "발송취소 되었습니다.";
                 결과.음성파일이름 = "p_cancel_ok";
@@ -172,6 +175,72 @@ namespace Talrafen.Server.저장소
                 .GroupBy(o => o.판매처.일련번호)
                 .Select(g => new 발송내역요약 { 판매처일련번호 = g.Key, 주문수 = g.Count(), 송장수 = g.Select(o => o.송장).Distinct().Count() })
                 .ToArray();
+        }
+    
+        /// <summary>
+        /// 송장과 그 주문, 주문의 CS와 반품을 지운다.
+        /// </summary>
+        public void delete송장목록(List<int> 송장일련번호들)
+        {
+            foreach (var 송장 in 데이터.송장목록.Where(s => 송장일련번호들.Contains(s.일련번호)).ToList())
+            {
+                foreach (var 주문 in 송장.주문목록)
+                {
+                    데이터.반품목록.RemoveAll(r => r.CS.주문 == 주문);
+                    데이터.CS목록.RemoveAll(c => c.주문 == 주문);
+                    데이터.주문목록.Remove(주문);
+                }
+                데이터.송장목록.Remove(송장);
+            }
+        }
+
+        /// <summary>
+        /// 수령자, 전화, 배송지, 메모를 고친다.
+        /// </summary>
+        public void update송장(송장 송장)
+        {
+            var 저장된송장 = 찾기(송장.일련번호);
+            if (저장된송장 == null)
+                throw new Exception(string.Format("DB번호 {0} 인 송장이 없습니다.", 송장.일련번호));
+            저장된송장.수령자 = 송장.수령자;
+            저장된송장.수령자전화 = 송장.수령자전화;
+            저장된송장.배송지 = 송장.배송지;
+            저장된송장.CS메모 = 송장.CS메모;
+        }
+
+        /// <summary>
+        /// 취소는 주문도 취소로, 반품은 주문마다 반품요청을 만들고, 정상은 취소나 반품을 되돌린다.
+        /// </summary>
+        public void update송장CS상태(List<int> 송장일련번호들, CS상태 CS상태)
+        {
+            foreach (var 송장 in 데이터.송장목록.Where(s => 송장일련번호들.Contains(s.일련번호)))
+            {
+                foreach (var 주문 in 송장.주문목록)
+                {
+                    if (CS상태 == CS상태.반품)
+                    {
+                        주문.CS상태 = CS상태.반품;
+                        데이터.반품요청추가(주문, CS유형.반품);
+                    }
+                    else if (CS상태 == CS상태.취소)
+                    {
+                        주문.CS상태 = CS상태.취소;
+                    }
+                    else if (주문.CS상태 == CS상태.취소 || 주문.CS상태 == CS상태.반품)
+                    {
+                        if (주문.CS상태 == CS상태.반품) 데이터.반품요청삭제(주문, CS유형.반품);
+                        주문.CS상태 = CS상태.CS없음;
+                    }
+                }
+                송장.CS상태 = CS상태;
+                데이터.송장요약갱신(송장);
+            }
+        }
+
+        public void update발송보류여부(List<int> 송장일련번호들, bool 발송보류여부)
+        {
+            foreach (var 송장 in 데이터.송장목록.Where(s => 송장일련번호들.Contains(s.일련번호)))
+                송장.발송보류여부 = 발송보류여부;
         }
     }
 }

@@ -28,8 +28,9 @@ namespace Talrafen.Server.저장소
 
         public IEnumerable<주문> select교환주문목록(int 교환일련번호)
         {
-            return 데이터.CS목록.Where(c => c.CS유형 == CS유형.교환 && c.주문 != null && c.주문.일련번호 == 교환일련번호)
-                .Select(c => c.주문).ToList();
+            var 교환 = 데이터.교환목록.FirstOrDefault(x => x.일련번호 == 교환일련번호);
+            if (교환 == null) return new List<주문>();
+            return 데이터.주문목록.Where(o => 교환.주문일련번호들.Contains(o.일련번호)).ToList();
         }
 
         public int? get주문일련번호(string 번호, string 순번)
@@ -48,6 +49,15 @@ namespace Talrafen.Server.저장소
             데이터.주문목록.Add(주문);
             데이터.주문연결(송장, 주문);
             return 주문.일련번호;
+        }
+    
+        /// <summary>
+        /// 주문을 다른 송장으로 옮긴다.
+        /// </summary>
+        public void update주문송장(int 주문일련번호, int 송장일련번호)
+        {
+            var 주문 = 데이터.주문목록.First(o => o.일련번호 == 주문일련번호);
+            데이터.주문이동(주문, 데이터.송장목록.First(s => s.일련번호 == 송장일련번호));
         }
     }
 }

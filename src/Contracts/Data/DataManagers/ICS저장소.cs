@@ -8,5 +8,9 @@ namespace Talrafen.Contracts.Data.DataManagers
         IEnumerable<CS> selectCS목록By주문일련번호(int 주문일련번호, bool 삭제된CS포함여부);
         반품 select반품(int 반품일련번호);
         int select교환일련번호(int 주문일련번호);
+        int do반품수거(int 반품일련번호);
+        void do반품수거취소(int 반품일련번호);
+        교환입력결과 insert교환(int 송장일련번호, List<int> 주문일련번호들);
+        void update교환(int 교환일련번호, List<int> 주문일련번호들);
     }
 }

@@ -18,5 +18,9 @@ namespace Talrafen.Contracts.Data.DataManagers
         발송취소처리결과 do발송취소처리By송장번호(string 송장번호);
         페이징검색결과<송장> select발송대기목록(페이징검색조건 검색조건);
         발송내역요약[] select발송내역요약By발송일자(DateTime 발송일자);
+        void delete송장목록(List<int> 송장일련번호들);
+        void update송장(송장 송장);
+        void update송장CS상태(List<int> 송장일련번호들, CS상태 CS상태);
+        void update발송보류여부(List<int> 송장일련번호들, bool 발송보류여부);
     }
 }

@@ -11,5 +11,6 @@ namespace Talrafen.Contracts.Data.DataManagers
         IEnumerable<주문> select교환주문목록(int 교환일련번호);
         int? get주문일련번호(string 번호, string 순번);
         int insert주문(주문 주문);
+        void update주문송장(int 주문일련번호, int 송장일련번호);
     }
 }

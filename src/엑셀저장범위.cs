@@ -1,0 +1,8 @@
+namespace Talrafen.WinFormApp
+{
+    public enum 엑셀저장범위
+    {
+        전체,
+        선택된송장
+    }
+}
