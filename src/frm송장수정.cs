@@ -50,7 +50,11 @@ namespace Talrafen.WinFormApp
                 송장.CS메모 = txt메모.Text;
                 using (I송장저장소 저장소 = Dependency.Resolve<I송장저장소>())
                 {
-                    저장소.update송장(송장);
+                    // 일련번호가 0인 송장은 신규 송장이라 새로 저장한다.
+                    if (송장.일련번호 == 0)
+                        송장.일련번호 = 저장소.insertOrSelect송장일련번호(송장, true);
+                    else
+                        저장소.update송장(송장);
                 }
                 this.DialogResult = DialogResult.OK;
                 this.Close();

@@ -35,11 +35,11 @@ namespace Talrafen.WinFormApp
                     MDIClientSupport.Invoke(vi.vc.vf.dg송장목록, new Action(() => {
                         // A left join, so a selected grid row with no matching database invoice
                         // gets a null DB송장sub. Only rows whose index is in 그리드인덱스들 are kept.
-                        dynamic gridRows = from gridRow in vi.vc.vf.dg송장목록.Rows.Cast<DataGridViewRow>()
+                        dynamic gridRows = (from gridRow in vi.vc.vf.dg송장목록.Rows.Cast<DataGridViewRow>()
                                            join DB송장 in 송장목록inDB on (int)gridRow.Cells["일련번호"].Value equals DB송장.일련번호 into outer3
                                            from DB송장sub in outer3.DefaultIfEmpty()
-                                           where vi.vc.그리드인덱스들.Contains(gridRow.Index)
-                                           select new { gridRow, DB송장sub };
+                                           where c.Contains((int)gridRow.Cells["일련번호"].Value)
+                                           select new { gridRow, DB송장sub }).ToList();
 
                         foreach (var p in gridRows)
                         {
