@@ -46,5 +46,10 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<IEnumerable<주문>>("select발송주문목록", 판매처일련번호, 발송일자);
         }
+
+        public void update주문송장(int 주문일련번호, int 송장일련번호)
+        {
+            호출("update주문송장", 주문일련번호, 송장일련번호);
+        }
     }
 }

@@ -13,5 +13,9 @@ namespace Talrafen.Contracts.Data.DataManagers
         /// 이미 취소 CS가 있는 주문은 그대로 두고 null.
         /// </summary>
         CS insert취소CS(int 주문일련번호);
+        int do반품수거(int 반품일련번호);
+        void do반품수거취소(int 반품일련번호);
+        교환입력결과 insert교환(int 송장일련번호, List<int> 주문일련번호들);
+        void update교환(int 교환일련번호, List<int> 주문일련번호들);
     }
 }

@@ -26,5 +26,9 @@ namespace Talrafen.Contracts.Data.DataManagers
         /// Copies the invoice and its orders into a new invoice and returns the new invoice's serial.
         /// </summary>
         int copy송장(int 송장일련번호);
+        void delete송장목록(List<int> 송장일련번호들);
+        void update송장(송장 송장);
+        void update송장CS상태(List<int> 송장일련번호들, CS상태 CS상태);
+        void update발송보류여부(List<int> 송장일련번호들, bool 발송보류여부);
     }
 }

@@ -20,5 +20,6 @@ namespace Talrafen.Contracts.Data.DataManagers
         /// 판매처의 주문 가운데 그날 발송된 송장의 주문들 (주문.송장 포함).
         /// </summary>
         IEnumerable<주문> select발송주문목록(int 판매처일련번호, DateTime 발송일자);
+        void update주문송장(int 주문일련번호, int 송장일련번호);
     }
 }
