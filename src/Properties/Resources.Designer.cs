@@ -239,6 +239,11 @@ namespace Talrafen.WinFormApp.Properties
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("정상", resourceCulture))); }
         }
 
+        internal static System.Drawing.Bitmap 정보
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("정보", resourceCulture))); }
+        }
+
         internal static System.Drawing.Bitmap 좌우분할로보기
         {
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("좌우분할로보기", resourceCulture))); }

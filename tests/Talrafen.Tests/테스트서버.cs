@@ -38,6 +38,7 @@ namespace Talrafen.Tests
                 .RegisterType<I환경설정저장소, 환경설정저장소Proxy>()
                 .RegisterType<I로그저장소, 로그저장소Proxy>()
                 .RegisterType<ICS저장소, CS저장소Proxy>()
+                .RegisterType<I검색기록저장소, 검색기록저장소Proxy>()
                 .RegisterType<IExcel생성기, 엑셀객체생성기>()
                 .RegisterType<ISMIE생성기, SMIE생성기>()
                 .RegisterType<ISMIE, ESM>("GSM")

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
@@ -44,6 +45,16 @@ namespace Talrafen.WebApiProxy.DataManagers
         public void update교환(int 교환일련번호, List<int> 주문일련번호들)
         {
             호출("update교환", 교환일련번호, 주문일련번호들);
+        }
+
+        public 반품목록 select반품목록(DateTime 시작일시, DateTime 끝일시)
+        {
+            return 호출<반품목록>("select반품목록", 시작일시, 끝일시);
+        }
+
+        public IEnumerable<CS> selectCS목록()
+        {
+            return 호출<IEnumerable<CS>>("selectCS목록");
         }
     }
 }

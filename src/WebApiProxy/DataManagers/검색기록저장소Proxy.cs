@@ -15,5 +15,10 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             호출("delete검색기록들");
         }
+
+        public void insert검색기록(string 검색어, int 결과건수)
+        {
+            호출("insert검색기록", 검색어, 결과건수);
+        }
     }
 }

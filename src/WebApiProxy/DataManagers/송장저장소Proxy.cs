@@ -96,5 +96,30 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             호출("update발송보류여부", 송장일련번호들, 발송보류여부);
         }
+
+        public IEnumerable<송장> select전체송장목록(DateTime 시작일시, DateTime 끝일시)
+        {
+            return 호출<IEnumerable<송장>>("select전체송장목록", 시작일시, 끝일시);
+        }
+
+        public IEnumerable<송장> select인쇄대기목록()
+        {
+            return 호출<IEnumerable<송장>>("select인쇄대기목록");
+        }
+
+        public IEnumerable<송장> select발송완료목록(DateTime 시작일시, DateTime 끝일시)
+        {
+            return 호출<IEnumerable<송장>>("select발송완료목록", 시작일시, 끝일시);
+        }
+
+        public IEnumerable<송장> select취소송장목록(DateTime 시작일시, DateTime 끝일시)
+        {
+            return 호출<IEnumerable<송장>>("select취소송장목록", 시작일시, 끝일시);
+        }
+
+        public IEnumerable<송장> select송장목록By검색어(string 검색어)
+        {
+            return 호출<IEnumerable<송장>>("select송장목록By검색어", 검색어);
+        }
     }
 }

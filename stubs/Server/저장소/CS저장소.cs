@@ -136,5 +136,17 @@ namespace Talrafen.Server.저장소
             데이터.송장요약갱신(송장);
             return cs;
         }
+
+        public 반품목록 select반품목록(DateTime 시작일시, DateTime 끝일시)
+        {
+            var 목록 = new 반품목록();
+            목록.AddRange(데이터.반품목록.Where(r => r.요청일시 >= 시작일시 && r.요청일시 <= 끝일시).OrderBy(r => r.일련번호));
+            return 목록;
+        }
+
+        public IEnumerable<CS> selectCS목록()
+        {
+            return 데이터.CS목록.ToList();
+        }
     }
 }

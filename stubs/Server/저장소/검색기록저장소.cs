@@ -1,4 +1,5 @@
 // Replacement for the program's web API: I검색기록저장소 on the in-memory data.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Talrafen.Contracts.Data.DataManagers;
@@ -25,6 +26,11 @@ namespace Talrafen.Server.저장소
         public void delete검색기록들()
         {
             데이터.검색기록목록.Clear();
+        }
+
+        public void insert검색기록(string 검색어, int 결과건수)
+        {
+            데이터.검색기록목록.Add(new 검색기록 { 검색어 = 검색어, 결과건수 = 결과건수, 검색일시 = DateTime.Now });
         }
     }
 }

@@ -126,7 +126,8 @@ namespace Talrafen.Server.저장소
                 송장.발송일시 = DateTime.Now;
                 데이터.배송상태갱신(송장);
                 결과.발송성공여부 = true;
-                결과.발송결과메세지 = "발송처리 되었습니다.";
+                // 빈 메세지가 문제 없는 발송이다 (frm발송처리는 그 밖의 글을 경고로 보인다).
+                결과.발송결과메세지 = "";
                 결과.음성파일이름 = "ok";
             }
             return 결과;
@@ -151,7 +152,7 @@ namespace Talrafen.Server.저장소
                 송장.발송일시 = null;
                 데이터.배송상태갱신(송장);
                 결과.발송취소성공여부 = true;
-                결과.발송취소결과메세지 = "발송취소 되었습니다.";
+                결과.발송취소결과메세지 = "";
                 결과.음성파일이름 = "p_cancel_ok";
             }
             return 결과;
@@ -285,6 +286,45 @@ namespace Talrafen.Server.저장소
         {
             foreach (var 송장 in 데이터.송장목록.Where(s => 송장일련번호들.Contains(s.일련번호)))
                 송장.발송보류여부 = 발송보류여부;
+        }
+
+        public IEnumerable<송장> select전체송장목록(DateTime 시작일시, DateTime 끝일시)
+        {
+            return 데이터.송장목록.Where(s => s.생성일시 >= 시작일시 && s.생성일시 <= 끝일시).OrderBy(s => s.일련번호).ToList();
+        }
+
+        /// <summary>
+        /// 송장번호가 없는 정상 송장 (발송대기목록과 같이 부분취소도 정상으로 친다).
+        /// </summary>
+        public IEnumerable<송장> select인쇄대기목록()
+        {
+            return 데이터.송장목록.Where(s => string.IsNullOrEmpty(s.번호)
+                && (s.CS상태 == CS상태.정상 || s.CS상태 == CS상태.부분취소)).OrderBy(s => s.일련번호).ToList();
+        }
+
+        public IEnumerable<송장> select발송완료목록(DateTime 시작일시, DateTime 끝일시)
+        {
+            return 데이터.송장목록.Where(s => s.발송일시 != null && s.발송일시 >= 시작일시 && s.발송일시 <= 끝일시).OrderBy(s => s.발송일시).ToList();
+        }
+
+        public IEnumerable<송장> select취소송장목록(DateTime 시작일시, DateTime 끝일시)
+        {
+            return 데이터.송장목록.Where(s => s.CS상태 == CS상태.취소 && s.생성일시 >= 시작일시 && s.생성일시 <= 끝일시).OrderBy(s => s.일련번호).ToList();
+        }
+
+        /// <summary>
+        /// 대소문자를 가리지 않고, 송장이나 그 주문의 사람, 전화, 상품, 주문번호에서 찾는다.
+        /// </summary>
+        public IEnumerable<송장> select송장목록By검색어(string 검색어)
+        {
+            return 데이터.송장목록.Where(s => 포함(검색어, s.수령자?.이름, s.수령자?.휴대폰, s.수령자전화?.번호)
+                || s.주문목록.Any(o => 포함(검색어, o.주문자?.이름, o.주문자?.휴대폰, o.주문자전화?.번호, o.상품?.이름, o.선택사항?.이름, o.번호)))
+                .OrderBy(s => s.일련번호).ToList();
+        }
+
+        private static bool 포함(string 검색어, params string[] 값들)
+        {
+            return 값들.Any(v => v != null && v.IndexOf(검색어, StringComparison.OrdinalIgnoreCase) >= 0);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Talrafen.Contracts.Entities;
 
@@ -17,5 +18,10 @@ namespace Talrafen.Contracts.Data.DataManagers
         void do반품수거취소(int 반품일련번호);
         교환입력결과 insert교환(int 송장일련번호, List<int> 주문일련번호들);
         void update교환(int 교환일련번호, List<int> 주문일련번호들);
+        /// <summary>
+        /// 요청일시가 기간 안인 반품 (교환 회수 포함).
+        /// </summary>
+        반품목록 select반품목록(DateTime 시작일시, DateTime 끝일시);
+        IEnumerable<CS> selectCS목록();
     }
 }

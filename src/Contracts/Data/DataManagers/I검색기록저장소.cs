@@ -7,5 +7,6 @@ namespace Talrafen.Contracts.Data.DataManagers
     {
         List<검색기록> select검색기록들(string 검색어, int 최대건수, bool 결과존재건만);
         void delete검색기록들();
+        void insert검색기록(string 검색어, int 결과건수);
     }
 }

@@ -30,5 +30,25 @@ namespace Talrafen.Contracts.Data.DataManagers
         void update송장(송장 송장);
         void update송장CS상태(List<int> 송장일련번호들, CS상태 CS상태);
         void update발송보류여부(List<int> 송장일련번호들, bool 발송보류여부);
+        /// <summary>
+        /// 생성일시가 기간 안인 모든 송장.
+        /// </summary>
+        IEnumerable<송장> select전체송장목록(DateTime 시작일시, DateTime 끝일시);
+        /// <summary>
+        /// 송장번호가 없는 정상 송장.
+        /// </summary>
+        IEnumerable<송장> select인쇄대기목록();
+        /// <summary>
+        /// 발송일시가 기간 안인 송장.
+        /// </summary>
+        IEnumerable<송장> select발송완료목록(DateTime 시작일시, DateTime 끝일시);
+        /// <summary>
+        /// 생성일시가 기간 안인 취소 송장.
+        /// </summary>
+        IEnumerable<송장> select취소송장목록(DateTime 시작일시, DateTime 끝일시);
+        /// <summary>
+        /// 수령자나 주문자 (이름, 전화), 상품명, 선택사항, 주문번호에 검색어가 든 송장.
+        /// </summary>
+        IEnumerable<송장> select송장목록By검색어(string 검색어);
     }
 }

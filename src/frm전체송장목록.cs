@@ -1,0 +1,55 @@
+using System;
+using System.Windows.Forms;
+using Talrafen.Contracts.Data.DataManagers;
+using Talrafen.Contracts.Entities;
+
+namespace Talrafen.WinFormApp
+{
+    /// <summary>
+    /// 기간 안에 만든 모든 송장.
+    /// </summary>
+    public partial class frm전체송장목록 : Form, Ifrm송장목록
+    {
+        public frm전체송장목록()
+        {
+            InitializeComponent();
+        }
+
+        public uc송장목록 송장목록컨트롤
+        {
+            get { return uc송장목록1; }
+        }
+
+        private void frm전체송장목록_Load(object sender, EventArgs e)
+        {
+            refresh();
+        }
+
+        private void refresh()
+        {
+            try
+            {
+                frm진행상태.Run(new Action(() => {
+                    using (I송장저장소 저장소 = Dependency.Resolve<I송장저장소>())
+                        uc송장목록1.송장목록 = new 송장목록(저장소.select전체송장목록(uc기간1.get시작일(), uc기간1.get끝일()));
+                }), null, null, false);
+            }
+            catch (Exception ex)
+            {
+                uc송장목록1.송장목록.Clear();
+                MessageBox.Show(ex.Message, "셀로");
+            }
+            uc송장목록1.refresh(true);
+        }
+
+        private void uc기간1_기간changed(object sender, EventArgs e)
+        {
+            refresh();
+        }
+
+        private void uc송장목록1_송장목록RefreshData(object sender, 페이지새로고침EventArgs e)
+        {
+            refresh();
+        }
+    }
+}
