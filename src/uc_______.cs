@@ -58,7 +58,7 @@ namespace Talrafen.WinFormApp
             if (찾기어 == string.Empty) { return; }
             if (string.IsNullOrEmpty(찾기어)) { return; }
 
-            string value = e.FormattedValue.ToString();
+            string value = Convert.ToString(e.FormattedValue);
 
             int pos = value.ToLower().IndexOf(찾기어);
             if (pos < 0) { return; }

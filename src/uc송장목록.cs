@@ -323,6 +323,9 @@ namespace Talrafen.WinFormApp
 
         private void load주문목록for특정송장(int 송장일련번호)
         {
+            // 컨트롤을 닫으며 행이 지워질 때도 선택이 바뀐다.
+            if (Disposing || IsDisposed)
+                return;
             uc주문목록.송장목록필터 = null;
             using (I주문저장소 저장소 = Dependency.Resolve<I주문저장소>())
             {

@@ -175,7 +175,7 @@ namespace Talrafen.WinFormApp
                         ((DataGridViewImageColumn)col).DefaultCellStyle.NullValue = null;
                         break;
                     case 주문목록열.송장번호: case 주문목록열.어드민바로가기:
-                        col = new DataGridViewLinkColumn { HeaderText = 열.ToString(), TrackVisitedState = false };
+                        col = new DataGridViewLinkColumn { HeaderText = 열.ToString() };
                         break;
                     default:
                         col = new DataGridViewTextBoxColumn { HeaderText = 열.ToString() };

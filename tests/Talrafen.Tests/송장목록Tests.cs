@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Talrafen.Contracts.Data.DataManagers;
+using Talrafen.Contracts.Entities;
+using Talrafen.Contracts.Excel;
+using Talrafen.Contracts.OrderBiz;
+using Talrafen.OrderBiz;
+using Talrafen.Util.Excel;
+using Talrafen.WinFormApp;
+using Unity;
+using Xunit;
+
+namespace Talrafen.Tests
+{
+    /// <summary>
+    /// 목록창처럼 폼에 uc송장목록을 올리고, 서버의 송장으로 목록을 채운 뒤 작업을 한다.
+    /// </summary>
+    [Collection("Dependency")]
+    public class 송장목록Tests : IDisposable
+    {
+        readonly Talrafen.Server.웹API서버 서버 = 테스트서버.시작();
+        readonly Form 폼 = new Form { Width = 1000, Height = 700 };
+        readonly uc송장목록 uc = new uc송장목록 { Dock = DockStyle.Fill };
+        readonly DataGridView dg;
+        readonly 판매처 판매처1, 판매처2;
+
+        public 송장목록Tests()
+        {
+            Dependency.Container.RegisterType<I묶기관리자, 묶기관리자>().RegisterType<IExcel생성기, 엑셀객체생성기>();
+            var 사이트 = new 사이트목록().First(s => s.코드 == "GSM");
+            using (var 저장소 = Dependency.Resolve<I판매처저장소>())
+            {
+                판매처1 = new 판매처 { 이름 = "본점", 사이트 = 사이트, 아이디 = "a" };
+                판매처1.일련번호 = 저장소.insert판매처(판매처1);
+                판매처2 = new 판매처 { 이름 = "지점", 사이트 = 사이트, 아이디 = "b" };
+                판매처2.일련번호 = 저장소.insert판매처(판매처2);
+            }
+            폼.Controls.Add(uc);
+            폼.Show();
+            dg = (DataGridView)uc.Controls.Find("dg송장목록", true)[0];
+        }
+
+        public void Dispose()
+        {
+            폼.Dispose();
+            서버.중지();
+        }
+
+        int 송장만들기(string 수령자, string 휴대폰, 판매처 판매처, int 금액 = 10000)
+        {
+            using (var 송장저장소 = Dependency.Resolve<I송장저장소>())
+            using (var 주문저장소 = Dependency.Resolve<I주문저장소>())
+            {
+                var 송장 = new 송장
+                {
+                    수령자 = new 사람 { 이름 = 수령자, 휴대폰 = 휴대폰 }, 수령자전화 = new 전화 { 번호 = "02-123-4567" },
+                    배송지 = new 주소 { 우편번호 = "12345", 주소1 = "서울시 중구", 주소2 = "1층" }, 택배사 = new 택배사목록()[0]
+                };
+                int 일련번호 = 송장저장소.insertOrSelect송장일련번호(송장, true);
+                주문저장소.insert주문(new 주문
+                {
+                    번호 = "O" + 일련번호, 순번 = "1", 송장 = new 송장 { 일련번호 = 일련번호 }, 판매처 = 판매처, 일자 = DateTime.Today,
+                    상품 = new 상품 { 일련번호 = 일련번호, 이름 = "사과 " + 일련번호 }, 선택사항 = new 선택사항 { 이름 = "" }, 추가구성 = new 추가구성 { 이름 = "" },
+                    주문자 = new 사람 { 이름 = 수령자 }, 주문자전화 = new 전화 { 번호 = "" }, 수량 = 1, 금액 = 금액
+                });
+                return 일련번호;
+            }
+        }
+
+        void 목록보이기(params int[] 일련번호들)
+        {
+            using (var 저장소 = Dependency.Resolve<I송장저장소>())
+                uc.송장목록 = new 송장목록(저장소.select송장목록By송장일련번호들(일련번호들.ToList()));
+            uc.refresh(true);
+        }
+
+        void 선택(params int[] 행번호들)
+        {
+            dg.ClearSelection();
+            foreach (var i in 행번호들) dg.Rows[i].Selected = true;
+        }
+
+        ToolStripItem 메뉴(string 이름) { return dg.ContextMenuStrip.Items.Find(이름, true)[0]; }
+
+        string 셀(int 행, string 열) { return Convert.ToString(dg.Rows[행].Cells[열].Value); }
+
+        송장 서버송장(int 일련번호) { return 서버.데이터.송장목록.FirstOrDefault(s => s.일련번호 == 일련번호); }
+
+        static T 찾기<T>(Control 부모, string 이름) where T : Control { var c = 부모.Controls.Find(이름, true); Assert.True(c.Length > 0, 이름); return (T)c[0]; }
+
+        /// <summary>
+        /// 모달 창이 뜨면 그 창에 할일을 한다.
+        /// </summary>
+        static void 창이뜨면(Func<Form, bool> 조건, Action<Form> 할일)
+        {
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && 조건(x));
+                if (f == null) return;
+                t.Stop();
+                t.Dispose();
+                할일(f);
+            };
+            t.Start();
+        }
+
+        static void 창이뜨면<T>(Action<T> 할일) where T : Form { 창이뜨면(f => f is T, f => 할일((T)f)); }
+
+        [Fact]
+        public void Listing_shows_the_orders_of_one_invoice_and_a_summary_of_several()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1, 10000), b = 송장만들기("김철수", "010-2222-2222", 판매처2, 25000);
+            uc.주문목록표시여부 = true;
+            목록보이기(a, b);
+
+            Assert.Equal(2, dg.Rows.Count);
+            Assert.Equal("홍길동", 셀(0, "수령자"));
+            Assert.Equal("인쇄대기", 셀(0, "배송상태"));
+            var 주문그리드 = 찾기<DataGridView>(uc, "dg주문목록");
+            Assert.Equal(1, 주문그리드.Rows.Count);
+            Assert.Equal("사과 " + a, Convert.ToString(주문그리드.Rows[0].Cells["상품명"].Value));
+
+            선택(0, 1);
+            Assert.True(찾기<Panel>(uc, "panel다중선택").Visible);
+            Assert.Equal("2개 송장을 선택했습니다.", 찾기<Label>(uc, "lbl중복선택제목").Text);
+            Assert.Equal("35,000원", 찾기<Label>(uc, "lbl금액").Text);
+        }
+
+        [Fact]
+        public void Filtering_by_seller_keeps_only_that_sellers_invoices_and_finding_a_word_counts_hits()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1), b = 송장만들기("김철수", "010-2222-2222", 판매처2);
+            목록보이기(a, b);
+
+            창이뜨면<frm송장목록필터>(f =>
+            {
+                찾기<CheckedListBox>(f, "chk판매처목록").SetItemChecked(1, true);
+                찾기<Button>(f, "btn확인").PerformClick();
+            });
+            찾기<Button>(uc, "btn필터").PerformClick();
+            Assert.Equal(1, dg.Rows.Count);
+            Assert.Equal("김철수", 셀(0, "수령자"));
+
+            메뉴("필터제거ToolStripMenuItem").PerformClick();
+            Assert.Equal(2, dg.Rows.Count);
+
+            메뉴("찾기ToolStripMenuItem").PerformClick();
+            찾기<TextBox>(uc, "txt찾기어").Text = "김철수";
+            Assert.Equal("1/1", 찾기<Label>(uc, "lbl찾기결과").Text);
+            Assert.Equal(1, dg.CurrentCell.RowIndex);
+        }
+    }
+}
