@@ -153,5 +153,178 @@ namespace Talrafen.Tests
             Assert.Equal("1/1", 찾기<Label>(uc, "lbl찾기결과").Text);
             Assert.Equal(1, dg.CurrentCell.RowIndex);
         }
+
+        [Fact]
+        public void Editing_an_invoice_saves_the_recipient_and_redraws_its_row()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1);
+            목록보이기(a);
+
+            창이뜨면<frm송장수정>(f =>
+            {
+                찾기<TextBox>(f, "txt수령자").Text = "홍길순";
+                찾기<TextBox>(f, "txt메모").Text = "부재시 경비실";
+                찾기<Button>(f, "btn확인").PerformClick();
+            });
+            uc.수정(null);
+
+            Assert.Equal("홍길순", 서버송장(a).수령자.이름);
+            Assert.Equal("부재시 경비실", 서버송장(a).CS메모);
+            Assert.Equal("홍길순", 셀(0, "수령자"));
+        }
+
+        [Fact]
+        public void Entering_then_deleting_an_invoice_number_and_shipping_unshipping_holding_releasing()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1);
+            목록보이기(a);
+
+            창이뜨면<frm송장번호수정>(f =>
+            {
+                찾기<TextBox>(f, "txt송장번호").Text = "600000000001";
+                찾기<Button>(f, "btn확인").PerformClick();
+            });
+            uc.송장번호수정(a);
+            Assert.Equal("600000000001", 서버송장(a).번호);
+            Assert.Equal("600000000001", 셀(0, "송장번호"));
+            Assert.Equal("발송대기", 셀(0, "배송상태"));
+
+            Assert.True(uc.발송보류가능여부);
+            uc.발송보류설정(true);
+            Assert.True(서버송장(a).발송보류여부);
+            Assert.Equal("발송대기(발송보류)", 셀(0, "배송상태"));
+            Assert.True(uc.발송보류해제가능여부);
+            uc.발송보류설정(false);
+            Assert.False(서버송장(a).발송보류여부);
+
+            Assert.True(uc.발송처리가능여부);
+            uc.발송처리();
+            Assert.NotNull(서버송장(a).발송일시);
+            Assert.Equal("발송완료", 셀(0, "배송상태"));
+            Assert.False(uc.송장번호삭제가능여부);
+            Assert.True(uc.발송취소가능여부);
+            uc.발송취소();
+            Assert.Null(서버송장(a).발송일시);
+            Assert.Equal("발송대기", 셀(0, "배송상태"));
+
+            uc.송장번호삭제();
+            Assert.Null(서버송장(a).번호);
+            Assert.Equal("", 셀(0, "송장번호"));
+        }
+
+        [Fact]
+        public void Cancel_only_for_normal_unshipped_and_return_only_for_normal_shipped_invoices()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1), b = 송장만들기("김철수", "010-2222-2222", 판매처1);
+            using (var 저장소 = Dependency.Resolve<I송장저장소>())
+            {
+                저장소.update송장번호(1, b, "600000000002", false);
+                저장소.do발송처리By송장일련번호(b);
+            }
+            목록보이기(a, b);
+
+            선택(0);
+            Assert.True(uc.취소가능여부);
+            Assert.False(uc.반품가능여부);
+            uc.취소();
+            Assert.Equal(CS상태.취소, 서버송장(a).CS상태);
+            Assert.Equal("취소", 셀(0, "CS상태"));
+            Assert.False(uc.취소가능여부);
+            Assert.True(uc.취소복구가능여부);
+            uc.취소복구();
+            Assert.Equal(CS상태.정상, 서버송장(a).CS상태);
+
+            선택(1);
+            Assert.False(uc.취소가능여부);
+            Assert.True(uc.반품가능여부);
+            uc.반품();
+            Assert.Equal(CS상태.반품, 서버송장(b).CS상태);
+            Assert.Single(서버.데이터.반품목록, r => r.CS.주문.송장.일련번호 == b);
+            Assert.False(uc.반품가능여부);
+            Assert.True(uc.반품취소가능여부);
+            uc.반품취소();
+            Assert.Equal(CS상태.정상, 서버송장(b).CS상태);
+            Assert.Empty(서버.데이터.반품목록);
+
+            선택(0, 1);
+            Assert.False(uc.취소가능여부);
+            Assert.False(uc.반품가능여부);
+        }
+
+        [Fact]
+        public void Bundling_two_invoices_of_one_recipient_leaves_one_invoice_with_both_orders_and_delete_removes_it()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1), b = 송장만들기("홍길동", "010-1111-1111", 판매처2),
+                c = 송장만들기("김철수", "010-2222-2222", 판매처1);
+            목록보이기(a, b, c);
+
+            선택(0, 2);
+            Assert.False(uc.묶기가능여부);
+            선택(0, 1);
+            Assert.True(uc.묶기가능여부);
+            uc.묶기();
+
+            Assert.Equal(2, 서버송장(a).주문목록.Count);
+            Assert.Null(서버송장(b));
+            Assert.Equal(2, dg.Rows.Count);
+            Assert.Equal("2", 셀(0, "주문수"));
+
+            선택(0);
+            창이뜨면(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = DialogResult.Yes);
+            uc.삭제();
+            Assert.Null(서버송장(a));
+            Assert.Empty(서버.데이터.주문목록.Where(o => o.송장.일련번호 == a));
+            Assert.Equal(1, dg.Rows.Count);
+            Assert.Equal("김철수", 셀(0, "수령자"));
+        }
+
+        [Fact]
+        public void Exporting_to_Excel_writes_one_row_per_invoice()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1), b = 송장만들기("김철수", "010-2222-2222", 판매처2);
+            목록보이기(a, b);
+            var 파일 = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+
+            창이뜨면<frm엑셀저장옵션>(f =>
+            {
+                창이뜨면<frm엑셀다운>(d =>
+                {
+                    찾기<TextBox>(d, "txt파일경로").Text = 파일;
+                    찾기<Button>(d, "btn저장").PerformClick();
+                    d.Close();
+                });
+                찾기<Button>(f, "btn저장").PerformClick();
+            });
+            uc.엑셀다운();
+
+            var excel = new 엑셀객체생성기().createExcel();
+            excel.open(파일);
+            var 표 = excel.ToDataTable();
+            excel.close();
+            File.Delete(파일);
+            Assert.Equal(2, 표.Rows.Count);
+            Assert.Contains(표.Rows.Cast<System.Data.DataRow>(), r => r["수령자"].ToString() == "김철수");
+        }
+
+        [Fact]
+        public void Entering_an_exchange_from_the_order_list_makes_a_new_invoice_and_is_passed_up()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1);
+            uc.주문목록표시여부 = true;
+            목록보이기(a);
+            교환입력결과 받은결과 = null;
+            uc.교환입력완료 += 결과 => 받은결과 = 결과;
+
+            var 주문그리드 = 찾기<DataGridView>(uc, "dg주문목록");
+            주문그리드.Rows[0].Selected = true;
+            창이뜨면<frm교환입력수정기>(f => 찾기<Button>(f, "btn확인").PerformClick());
+            주문그리드.ContextMenuStrip.Items.Find("교환입력ToolStripMenuItem", false)[0].PerformClick();
+
+            Assert.NotNull(받은결과);
+            var 생성송장 = 서버송장(받은결과.교환생성송장일련번호);
+            Assert.True(생성송장.교환생성여부);
+            Assert.Equal("홍길동", 생성송장.수령자.이름);
+            Assert.Equal(CS상태.교환, 서버송장(a).주문목록[0].CS상태);
+        }
     }
 }
