@@ -326,5 +326,54 @@ namespace Talrafen.Tests
             Assert.Equal("홍길동", 생성송장.수령자.이름);
             Assert.Equal(CS상태.교환, 서버송장(a).주문목록[0].CS상태);
         }
+
+        /// <summary>
+        /// 송장주문복사기 대신: 송장마다 같은 수령자의 새 송장에 주문을 복사한다.
+        /// </summary>
+        class 복사기 : I송장주문복사기
+        {
+            public event Action<int, string> 진행상황갱신;
+            public bool 취소여부 { get; set; }
+            public IEnumerable<송장> copyAndSelect복사송장목록(List<int> 송장일련번호들)
+            {
+                using (var 송장저장소 = Dependency.Resolve<I송장저장소>())
+                using (var 주문저장소 = Dependency.Resolve<I주문저장소>())
+                {
+                    var 새번호들 = new List<int>();
+                    foreach (var 원본 in 송장저장소.select송장목록By송장일련번호들(송장일련번호들))
+                    {
+                        var 주문들 = 원본.주문목록.ToList();
+                        원본.일련번호 = 0;
+                        원본.주문목록 = null;
+                        int 새번호 = 송장저장소.insertOrSelect송장일련번호(원본, true);
+                        foreach (var 주문 in 주문들)
+                        {
+                            주문.송장 = new 송장 { 일련번호 = 새번호 };
+                            주문저장소.insert주문(주문);
+                        }
+                        새번호들.Add(새번호);
+                        진행상황갱신?.Invoke(100, "");
+                    }
+                    return 송장저장소.select송장목록By송장일련번호들(새번호들);
+                }
+            }
+        }
+
+        [Fact]
+        public void Copying_then_pasting_an_invoice_puts_a_selected_copy_on_top()
+        {
+            Dependency.Container.RegisterType<I송장주문복사기, 복사기>();
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1), b = 송장만들기("김철수", "010-2222-2222", 판매처1);
+            목록보이기(a, b);
+
+            선택(1);
+            메뉴("복사toolStripMenuItem").PerformClick();
+            uc.GetType().GetMethod("붙여넣기", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(uc, null);
+
+            Assert.Equal(3, dg.Rows.Count);
+            Assert.Equal("김철수", 셀(0, "수령자"));
+            Assert.True(dg.Rows[0].Selected);
+            Assert.Equal(2, 서버.데이터.송장목록.Count(s => s.수령자.이름 == "김철수"));
+        }
     }
 }
