@@ -14,7 +14,11 @@ namespace Talrafen.WinFormApp
             {
                 using (var sound = Resources.ResourceManager.GetStream(사운드리소스이름))
                 using (var player = new SoundPlayer(sound))
+                {
+                    // Load reads the stream now; Mono's Play would read it on another thread after it is closed.
+                    player.Load();
                     player.Play();
+                }
             }
             catch { }
         }

@@ -64,6 +64,7 @@ namespace Talrafen.Tests
                 폼.Show();
                 Assert.Equal(폼클래스.Name, 폼.Name);
                 Assert.Equal(수령자.Select(c => "수령자" + c), 수령자들(폼));
+                Assert.Equal(수령자.Length, ((DataGridView)폼.Controls.Find("dg송장목록", true).Single()).Rows.Count);
             }
         }
 

@@ -57,10 +57,21 @@ namespace Talrafen.Server.저장소
             새송장.일련번호 = 데이터.새번호("송장");
             새송장.주문목록 = new 주문목록();
             if (새송장.CS상태 == CS상태.CS없음) 새송장.CS상태 = CS상태.정상;
+            if (새송장.택배사 == null) 새송장.택배사 = 기본택배사();
             새송장.생성일시 = DateTime.Now;
             데이터.송장목록.Add(새송장);
             데이터.송장요약갱신(새송장);
             return 새송장.일련번호;
+        }
+
+        /// <summary>
+        /// 설정의 기본택배사, 없으면 첫 택배사 (uc택배사와 같다). 송장 목록은 송장마다 택배사가 있다고 본다.
+        /// </summary>
+        private 택배사 기본택배사()
+        {
+            환경설정 설정;
+            int 일련번호 = 데이터.환경설정목록.TryGetValue("기본택배사", out 설정) ? 설정.정수값 : 0;
+            return 데이터.택배사목록.FirstOrDefault(t => t.일련번호 == 일련번호) ?? 데이터.택배사목록.FirstOrDefault();
         }
 
         public void delete송장IfEmpty(int 송장일련번호)
