@@ -313,5 +313,10 @@ namespace Talrafen.WinFormApp.Properties
         {
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("환경설정_목록보기_주문목록표시", resourceCulture))); }
         }
+
+        internal static System.Drawing.Bitmap 정보
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("정보", resourceCulture))); }
+        }
     }
 }
