@@ -1,21 +1,13 @@
 using System.Net;
 using System.Net.Sockets;
-using Talrafen.Contracts.Data.DataManagers;
-using Talrafen.Contracts.Excel;
-using Talrafen.Contracts.OrderBiz;
-using Talrafen.Contracts.SMIE;
-using Talrafen.OrderBiz;
 using Talrafen.Server;
-using Talrafen.Util.Excel;
-using Talrafen.Util.SMIE;
-using Talrafen.WebApiProxy.DataManagers;
 using Talrafen.WinFormApp;
 using Unity;
 
 namespace Talrafen.Tests
 {
     /// <summary>
-    /// 빈 포트에 서버를 띄우고, 프로그램이 그 서버의 웹API를 진짜 Proxy들로 쓰게 한다.
+    /// 빈 포트에 서버를 띄우고, 프로그램이 DependencySettings 대로 그 서버의 웹API와 판매처 사이트를 쓰게 한다.
     /// </summary>
     public static class 테스트서버
     {
@@ -29,27 +21,9 @@ namespace Talrafen.Tests
             서버.시작();
             프로그램환경설정.WebApiBaseUrl = "http://127.0.0.1:" + port;
             프로그램환경설정.판매처사이트주소 = "http://127.0.0.1:" + port + "/market";
-            Dependency.Container = new UnityContainer()
-                .RegisterType<I판매처저장소, 판매처저장소Proxy>()
-                .RegisterType<I송장저장소, 송장저장소Proxy>()
-                .RegisterType<I주문저장소, 주문저장소Proxy>()
-                .RegisterType<I사이트저장소, 사이트저장소Proxy>()
-                .RegisterType<I택배사저장소, 택배사저장소Proxy>()
-                .RegisterType<I환경설정저장소, 환경설정저장소Proxy>()
-                .RegisterType<I로그저장소, 로그저장소Proxy>()
-                .RegisterType<ICS저장소, CS저장소Proxy>()
-                .RegisterType<IExcel생성기, 엑셀객체생성기>()
-                .RegisterType<ISMIE생성기, SMIE생성기>()
-                .RegisterType<ISMIE, ESM>("GSM")
-                .RegisterType<ISMIE, ESM>("AUC")
-                .RegisterType<ISMIE, St11>("ST11")
-                .RegisterType<ISMIE, Interpark>("INT")
-                .RegisterType<ISMIE, StoreFarm>("NHN")
-                .RegisterType<ISMIE, Cafe24>("CF24")
-                .RegisterType<ISMIE, MakeShop>("MKS")
-                .RegisterType<I주문데이터변환기, 주문데이터변환기>()
-                .RegisterType<I송장번호전송기, 송장번호전송기>()
-                .RegisterType<I자동CS수집기, 자동CS수집기>();
+            var container = new UnityContainer();
+            DependencySettings.Configure(container);
+            Dependency.Container = container;
             return 서버;
         }
     }
