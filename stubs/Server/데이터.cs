@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
 using Talrafen.Contracts.Entities;
+using Talrafen.Contracts.OrderBiz;
 using Talrafen.WebApiProxy;
 
 namespace Talrafen.Server
@@ -28,6 +29,11 @@ namespace Talrafen.Server
         // 판매처일련번호 → 그 판매처의 주문파일 열설정.
         public Dictionary<int, 주문수집엑셀열설정> 주문수집엑셀열설정목록 { get; } = new Dictionary<int, 주문수집엑셀열설정>();
         public List<교환기록> 교환목록 { get; } = new List<교환기록>();
+        public List<상품> 상품목록 { get; } = new List<상품>();
+        public 찾아바꾸기목록 찾아바꾸기목록 { get; set; } = new 찾아바꾸기목록();
+        public List<string> 배송메모강조문구목록 { get; set; } = new List<string>();
+        // 택배사일련번호 → 그 택배사의 인쇄파일 설정.
+        public Dictionary<int, 인쇄파일설정> 인쇄파일설정목록 { get; } = new Dictionary<int, 인쇄파일설정>();
 
         private readonly Dictionary<string, int> 번호 = new Dictionary<string, int>();
 
@@ -66,11 +72,24 @@ namespace Talrafen.Server
         }
 
         /// <summary>
-        /// 발송했으면 발송완료, 송장번호가 있으면 발송대기, 없으면 인쇄대기.
+        /// 발송했으면 발송완료, 송장번호가 있으면 발송대기, 없으면 인쇄했을 때 인쇄완료, 아니면 인쇄대기.
         /// </summary>
         public void 배송상태갱신(송장 송장)
         {
-            송장.배송상태 = 송장.발송일시 != null ? "발송완료" : !string.IsNullOrEmpty(송장.번호) ? "발송대기" : "인쇄대기";
+            송장.배송상태 = 송장.발송일시 != null ? "발송완료" : !string.IsNullOrEmpty(송장.번호) ? "발송대기" : 송장.인쇄일시 != null ? "인쇄완료" : "인쇄대기";
+        }
+
+        /// <summary>
+        /// 같은 이름의 상품은 한 상품이다. 처음 보는 상품은 일련번호를 매겨 둔다.
+        /// </summary>
+        public 상품 상품등록(상품 상품)
+        {
+            if (상품 == null) return null;
+            var 저장된상품 = 상품목록.FirstOrDefault(p => p.이름 == 상품.이름);
+            if (저장된상품 != null) return 저장된상품;
+            상품.일련번호 = 새번호("상품");
+            상품목록.Add(상품);
+            return 상품;
         }
 
         /// <summary>

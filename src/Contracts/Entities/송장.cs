@@ -12,6 +12,10 @@ namespace Talrafen.Contracts.Entities
         public string 번호 { get; set; }
         public DateTime? 번호입력일시 { get; set; }
         public DateTime? 발송일시 { get; set; }
+        /// <summary>
+        /// 인쇄파일로 내보낸 때. 송장번호 없는 정상 송장 가운데 이것이 없는 것이 인쇄대기다.
+        /// </summary>
+        public DateTime? 인쇄일시 { get; set; }
         public bool 발송보류여부 { get; set; }
         public bool 교환생성여부 { get; set; }
         public string CS메모 { get; set; }

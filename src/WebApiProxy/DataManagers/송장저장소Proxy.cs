@@ -96,5 +96,20 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             호출("update발송보류여부", 송장일련번호들, 발송보류여부);
         }
+
+        public 페이징검색결과<송장> select인쇄대기목록(페이징검색조건 검색조건)
+        {
+            return 호출<페이징검색결과<송장>>("select인쇄대기목록", 검색조건);
+        }
+
+        public void update인쇄일시(List<int> 송장일련번호들)
+        {
+            호출("update인쇄일시", 송장일련번호들);
+        }
+
+        public IEnumerable<송장> select묶음누락송장목록()
+        {
+            return 호출<IEnumerable<송장>>("select묶음누락송장목록");
+        }
     }
 }

@@ -196,6 +196,7 @@ namespace Talrafen.Server.저장소
             복사.번호 = null;
             복사.번호입력일시 = null;
             복사.발송일시 = null;
+            복사.인쇄일시 = null;
             복사.생성일시 = DateTime.Now;
             복사.주문목록 = new 주문목록();
             데이터.송장목록.Add(복사);
@@ -285,6 +286,38 @@ namespace Talrafen.Server.저장소
         {
             foreach (var 송장 in 데이터.송장목록.Where(s => 송장일련번호들.Contains(s.일련번호)))
                 송장.발송보류여부 = 발송보류여부;
+        }
+
+        /// <summary>
+        /// 송장번호가 없고 인쇄하지 않은 정상 송장 (보류 제외), 페이지는 1부터.
+        /// </summary>
+        public 페이징검색결과<송장> select인쇄대기목록(페이징검색조건 검색조건)
+        {
+            var 목록 = 데이터.송장목록.Where(s => string.IsNullOrEmpty(s.번호) && s.인쇄일시 == null && s.발송일시 == null && !s.발송보류여부
+                && (s.CS상태 == CS상태.정상 || s.CS상태 == CS상태.부분취소)).OrderBy(s => s.일련번호);
+            int 건수 = 검색조건.페이지당건수 > 0 ? 검색조건.페이지당건수 : int.MaxValue;
+            return new 페이징검색결과<송장> { Items = 목록.Skip((Math.Max(1, 검색조건.페이지) - 1) * 건수).Take(건수).ToList() };
+        }
+
+        public void update인쇄일시(List<int> 송장일련번호들)
+        {
+            foreach (var 송장 in 데이터.송장목록.Where(s => 송장일련번호들.Contains(s.일련번호)))
+            {
+                송장.인쇄일시 = DateTime.Now;
+                데이터.배송상태갱신(송장);
+            }
+        }
+
+        /// <summary>
+        /// 발송하지 않은 정상 송장 가운데 수령자 이름과 주소가 같은 송장이 둘 이상인 것, 같은 수령자끼리 모아서.
+        /// </summary>
+        public IEnumerable<송장> select묶음누락송장목록()
+        {
+            return 데이터.송장목록.Where(s => s.발송일시 == null && s.수령자 != null && s.배송지 != null
+                    && (s.CS상태 == CS상태.정상 || s.CS상태 == CS상태.부분취소))
+                .GroupBy(s => s.수령자.이름 + "\n" + s.배송지.get주소())
+                .Where(g => g.Count() > 1)
+                .SelectMany(g => g.OrderBy(s => s.일련번호)).ToList();
         }
     }
 }

@@ -30,5 +30,17 @@ namespace Talrafen.Contracts.Data.DataManagers
         void update송장(송장 송장);
         void update송장CS상태(List<int> 송장일련번호들, CS상태 CS상태);
         void update발송보류여부(List<int> 송장일련번호들, bool 발송보류여부);
+        /// <summary>
+        /// 송장번호가 없고 인쇄하지 않은 정상 송장 (보류 제외), 페이지는 1부터.
+        /// </summary>
+        페이징검색결과<송장> select인쇄대기목록(페이징검색조건 검색조건);
+        /// <summary>
+        /// 송장들을 지금 인쇄한 것으로 한다.
+        /// </summary>
+        void update인쇄일시(List<int> 송장일련번호들);
+        /// <summary>
+        /// 발송하지 않은 정상 송장 가운데 수령자 이름과 주소가 같은 송장이 둘 이상인 것.
+        /// </summary>
+        IEnumerable<송장> select묶음누락송장목록();
     }
 }
