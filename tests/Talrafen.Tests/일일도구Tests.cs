@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Data;
+using System.Windows.Forms;
+using Talrafen.Contracts.Data.DataManagers;
+using Talrafen.Contracts.Entities;
+using Talrafen.Contracts.Excel;
+using Talrafen.Contracts.OrderBiz;
+using Talrafen.OrderBiz;
+using Talrafen.WebApiProxy.DataManagers;
+using Talrafen.WinFormApp;
+using Unity;
+using Xunit;
+
+namespace Talrafen.Tests
+{
+    /// <summary>
+    /// The daily tools (issue 13), each form driven through its own handlers on data in the test server.
+    /// </summary>
+    [Collection("Dependency")]
+    public class 일일도구Tests : IDisposable
+    {
+        readonly Talrafen.Server.웹API서버 서버 = 테스트서버.시작();
+        readonly 판매처 판매처;
+        readonly List<Form> 폼들 = new List<Form>();
+
+        public 일일도구Tests()
+        {
+            Dependency.Container
+                .RegisterType<I상품저장소, 상품저장소Proxy>()
+                .RegisterType<I배송메모강조문구저장소, 배송메모강조문구저장소Proxy>()
+                .RegisterType<I인쇄파일설정저장소, 인쇄파일설정저장소Proxy>()
+                .RegisterType<I묶기관리자, 묶기관리자>()
+                .RegisterType<I인쇄파일생성기, 인쇄파일생성기>()
+                .RegisterType<I인쇄파일열속성생성기, 열속성생성기>()
+                .RegisterType<수령자이름열추상, 수령자이름열>()
+                .RegisterType<상품명열추상, 상품명열>();
+            using (var 저장소 = Dependency.Resolve<I판매처저장소>())
+                저장소.insert판매처(판매처사이트Tests.판매처("GSM", "shop1", "pw1"));
+            판매처 = new 판매처목록().Single();
+        }
+
+        public void Dispose()
+        {
+            foreach (var f in 폼들) f.Dispose();
+            서버.중지();
+        }
+
+        int 송장(string 수령자, string 주소, string 상품명, string 배송메모 = null)
+        {
+            using (var 송장db = Dependency.Resolve<I송장저장소>())
+            using (var 주문db = Dependency.Resolve<I주문저장소>())
+            {
+                int 일련번호 = 송장db.insertOrSelect송장일련번호(new 송장 { CS상태 = CS상태.정상, 수령자 = new 사람 { 이름 = 수령자 }, 배송지 = new 주소 { 주소1 = 주소 } }, true);
+                주문db.insert주문(new 주문 { 송장 = new 송장 { 일련번호 = 일련번호 }, 판매처 = 판매처, 번호 = "N" + 일련번호, 순번 = "1", 수량 = 1, 상품 = new 상품 { 이름 = 상품명 }, 배송메모 = 배송메모 });
+                return 일련번호;
+            }
+        }
+
+        송장 읽기(int 일련번호)
+        {
+            using (var 송장db = Dependency.Resolve<I송장저장소>())
+                return 송장db.select송장By송장일련번호(일련번호);
+        }
+
+        T 열기<T>(T f) where T : Form
+        {
+            폼들.Add(f);
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static T 필드<T>(object o, string 이름)
+        {
+            return (T)o.GetType().GetField(이름, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void 실행(object o, string 이름, params object[] 인자)
+        {
+            o.GetType().GetMethod(이름, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, 인자.Length == 0 ? new object[] { null, EventArgs.Empty } : 인자);
+        }
+
+        [Fact]
+        public void A_tidied_product_name_is_saved_and_shown_by_the_order_grid()
+        {
+            int 일련번호 = 송장("김철수", "서울 1", "빨강 반팔 티셔츠 free");
+            var f = 열기(new frm상품명정리());
+            var dg = 필드<DataGridView>(f, "dg상품목록");
+            dg.Rows[0].Cells["정리된상품명"].Value = "빨강티";
+            실행(f, "btn저장_Click");
+
+            var 주문 = 읽기(일련번호).주문목록.Single();
+            Assert.Equal("빨강티", 주문.상품.정리된상품명);
+            Assert.Equal("빨강티", new 주문그리드셀값반환기(주문, new[] { 주문.상품 }, null, false, false).get셀값("상품명"));
+        }
+
+        [Fact]
+        public void The_find_replace_list_is_saved_and_applied_to_product_names()
+        {
+            var f = 열기(new frm찾아바꾸기());
+            var dg = 필드<DataGridView>(f, "dg찾아바꾸기");
+            dg.Rows.Add("빨강", "RED");
+            실행(f, "btn저장_Click");
+
+            찾아바꾸기목록 목록;
+            using (var 저장소 = Dependency.Resolve<I상품저장소>())
+                목록 = 저장소.select찾아바꾸기목록();
+            var 주문 = 읽기(송장("김철수", "서울 1", "빨강 티")).주문목록.Single();
+            Assert.Equal("RED 티", new 주문그리드셀값반환기(주문, null, 목록, false, false).get셀값("상품명"));
+        }
+
+        [Fact]
+        public void An_added_highlight_word_lists_the_orders_whose_memo_holds_it()
+        {
+            송장("김철수", "서울 1", "티", "부재시 경비실에 맡겨주세요");
+            송장("이영희", "서울 2", "티", "문 앞");
+            var f = 열기(new frm배송메모점검());
+            필드<TextBox>(f, "txt강조문구").Text = "경비실";
+            실행(f, "btn추가_Click");
+
+            var dg = 필드<DataGridView>(f, "dg주문목록");
+            Assert.Equal("김철수", dg.Rows.Cast<DataGridViewRow>().Single().Cells["수령자"].Value);
+            Assert.Equal("경비실", dg.Rows[0].Cells["강조문구"].Value);
+        }
+
+        [Fact]
+        public void Invoices_of_one_recipient_and_address_are_listed_and_bundled_on_request()
+        {
+            int 첫송장 = 송장("김철수", "서울 1", "티");
+            송장("김철수", "서울 1", "바지");
+            송장("이영희", "서울 2", "티");
+            var f = 열기(new frm묶음누락점검());
+            var dg = 필드<DataGridView>(f, "dg송장목록");
+            Assert.Equal(2, dg.Rows.Count);
+
+            실행(f, "btn모두묶기_Click");
+
+            Assert.Equal(0, dg.Rows.Count);
+            Assert.Equal(2, 읽기(첫송장).주문목록.Count);
+        }
+
+        [Fact]
+        public void The_print_file_holds_the_chosen_columns_and_its_invoices_count_as_printed()
+        {
+            int 일련번호 = 송장("김철수", "서울 1", "티");
+            var f = 열기(new frm인쇄파일내보내기());
+            var com = 필드<ComboBox>(f, "com열종류");
+            foreach (var 종류 in new[] { "수령자이름", "상품명" })
+            {
+                com.SelectedItem = 종류;
+                실행(f, "btn열추가_Click");
+            }
+            string 경로 = Path.Combine(Path.GetTempPath(), "인쇄파일_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            실행(f, "내보내기", 경로);
+
+            var 엑셀 = Dependency.Resolve<IExcel생성기>().createExcel();
+            엑셀.open(경로);
+            var 값 = 엑셀.값배열;
+            엑셀.close();
+            File.Delete(경로);
+            Assert.Equal("김철수", 값[2, 1]);
+            Assert.Contains("티", (string)값[2, 2]);
+            Assert.Equal("인쇄완료", 읽기(일련번호).배송상태);
+            Assert.Equal("인쇄대기 : 0장", 필드<Label>(f, "lbl인쇄대기").Text);
+        }
+
+        [Fact]
+        public void The_shipments_of_the_day_are_listed_per_seller_and_send_results_per_order()
+        {
+            int 일련번호 = 송장("김철수", "서울 1", "티");
+            using (var 송장db = Dependency.Resolve<I송장저장소>())
+            {
+                송장db.update송장번호(new 택배사목록()[0].일련번호, 일련번호, "123456789012", false);
+                송장db.do발송처리By송장일련번호(일련번호);
+            }
+            var f = 열기(new frm송장번호전송());
+            var dg = 필드<DataGridView>(필드<uc송장번호전송목록>(f, "uc송장번호전송목록1"), "dg송장번호전송");
+            Assert.Equal("1건", dg.Rows.Cast<DataGridViewRow>().Single().Cells["발송된주문"].Value);
+
+            var 결과 = new 송장번호전송결과 { 결과구분 = 송장번호전송결과.전송결과.이미발송됨, 메세지 = "이미 발송", 주문 = 읽기(일련번호).주문목록.Single() };
+            var 결과폼 = 열기(new frm송장번호전송결과목록(판매처, DateTime.Today, new[] { 결과 }));
+            Assert.Equal("N" + 일련번호, 필드<DataGridView>(결과폼, "dg결과목록").Rows[0].Cells["주문번호"].Value);
+        }
+
+        [Fact]
+        public void Invoice_numbers_are_imported_by_DB_number_and_shipped()
+        {
+            int 일련번호 = 송장("김철수", "서울 1", "티");
+            var dt = new DataTable();
+            dt.Columns.Add("DB번호");
+            dt.Columns.Add("송장번호");
+            dt.Rows.Add("S" + 일련번호, "6000-1234-5678");
+            string 경로 = Path.Combine(Path.GetTempPath(), "송장번호_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Dependency.Resolve<IExcel생성기>().createExcel().saveDataTable(dt, 경로, false);
+
+            var f = 열기(new frm송장번호가져오기());
+            f.GetType().GetField("엑셀미리보기", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, new 엑셀미리보기 { 미리보기행제한수 = -1 });
+            실행(f, "load송장엑셀", 경로);
+            필드<CheckBox>(f, "chk발송처리").Checked = true;
+            실행(f, "btn가져오기_Click");
+            var 처리중 = 필드<Label>(f, "lbl처리중");
+            for (int i = 0; i < 200 && 처리중.Text != "완료"; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            File.Delete(경로);
+
+            var 가져온송장 = 읽기(일련번호);
+            Assert.Equal("600012345678", 가져온송장.번호);
+            Assert.Equal("발송완료", 가져온송장.배송상태);
+        }
+    }
+}
