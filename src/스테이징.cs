@@ -50,42 +50,6 @@ namespace Talrafen.WinFormApp
         public frm취소주문체크() { Name = "frm취소주문체크"; Text = "frm취소주문체크"; }
     }
 
-    // Staging shell until issue 13 writes frm상품명정리: an empty window.
-    public class frm상품명정리 : Form
-    {
-        public frm상품명정리() { Name = "frm상품명정리"; Text = "frm상품명정리"; }
-    }
-
-    // Staging shell until issue 13 writes frm배송메모점검: an empty window.
-    public class frm배송메모점검 : Form
-    {
-        public frm배송메모점검() { Name = "frm배송메모점검"; Text = "frm배송메모점검"; }
-    }
-
-    // Staging shell until issue 13 writes frm묶음누락점검: an empty window.
-    public class frm묶음누락점검 : Form
-    {
-        public frm묶음누락점검() { Name = "frm묶음누락점검"; Text = "frm묶음누락점검"; }
-    }
-
-    // Staging shell until issue 13 writes frm찾아바꾸기: an empty window.
-    public class frm찾아바꾸기 : Form
-    {
-        public frm찾아바꾸기() { Name = "frm찾아바꾸기"; Text = "frm찾아바꾸기"; }
-    }
-
-    // Staging shell until issue 13 writes frm인쇄파일내보내기: an empty window.
-    public class frm인쇄파일내보내기 : Form
-    {
-        public frm인쇄파일내보내기() { Name = "frm인쇄파일내보내기"; Text = "frm인쇄파일내보내기"; }
-    }
-
-    // Staging shell until issue 13 writes frm송장번호전송: an empty window.
-    public class frm송장번호전송 : Form
-    {
-        public frm송장번호전송() { Name = "frm송장번호전송"; Text = "frm송장번호전송"; }
-    }
-
     // Staging shell until issue 11 writes frm전체송장목록: an empty window.
     public class frm전체송장목록 : Form
     {
@@ -154,9 +118,4 @@ namespace Talrafen.WinFormApp
         public string 로그인버튼요소 { get; set; }
     }
 
-    // Staging shell until issue 13 writes frm송장번호전송결과목록: an empty dialog.
-    public class frm송장번호전송결과목록 : Form
-    {
-        public frm송장번호전송결과목록(판매처 판매처, DateTime 발송일자, 송장번호전송결과[] 결과목록) { Name = "frm송장번호전송결과목록"; }
-    }
 }
