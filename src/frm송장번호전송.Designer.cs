@@ -37,6 +37,8 @@ namespace Talrafen.WinFormApp
             this.uc송장번호전송목록1.Name = "uc송장번호전송목록1";
             this.uc송장번호전송목록1.자동송장번호전송시작 += new Talrafen.WinFormApp.자동송장번호전송EventHandler(this.uc송장번호전송목록1_자동송장번호전송);
             this.uc송장번호전송목록1.자동송장번호전송종료 += new Talrafen.WinFormApp.자동송장번호전송EventHandler(this.uc송장번호전송목록1_자동송장번호전송);
+            this.uc송장번호전송목록1.송장번호전송클릭 += new System.EventHandler(this.uc송장번호전송목록1_송장번호전송클릭);
+            this.uc송장번호전송목록1.발송송장수클릭 += new System.EventHandler(this.uc송장번호전송목록1_발송송장수클릭);
             // 
             // panel상단
             // 

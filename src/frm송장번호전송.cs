@@ -40,6 +40,16 @@ namespace Talrafen.WinFormApp
             uc송장번호전송목록1.do모두전송();
         }
 
+        private void uc송장번호전송목록1_송장번호전송클릭(object sender, EventArgs e)
+        {
+            Program.MDI부모.run폼(typeof(frm발송처리));
+        }
+
+        private void uc송장번호전송목록1_발송송장수클릭(object sender, EventArgs e)
+        {
+            Program.MDI부모.run폼(typeof(frm발송완료목록));
+        }
+
         private void uc송장번호전송목록1_자동송장번호전송(object sender, 자동송장번호전송EventArgs e)
         {
             lbl전송상태.Text = e.남은판매처개수 > 0

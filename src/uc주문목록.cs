@@ -206,12 +206,17 @@ namespace Talrafen.WinFormApp
             isRefreshing = true;
             dg주문목록.Rows.Clear();
             var 상품명정리목록 = _정리된상품명표시 && 주문목록 != null ? 주문목록.Where(주 => 주.상품 != null).Select(주 => 주.상품).ToList() : null;
+            // 정리된 상품명을 보일 때는 찾아바꾸기 목록도 상품명에 적용한다.
+            찾아바꾸기목록 찾아바꾸기목록 = null;
+            if (상품명정리목록 != null)
+                using (var 저장소 = Dependency.Resolve<I상품저장소>())
+                    찾아바꾸기목록 = 저장소.select찾아바꾸기목록();
             var 보일주문들 = (주문목록 ?? new 주문목록()).Where(주 => 송장목록필터 == null || 송장목록필터.포함여부(주)).ToList();
             if (보일주문들.Count > 0)
                 dg주문목록.Rows.Add(보일주문들.Count);
             for (int i = 0; i < 보일주문들.Count; i++)
             {
-                refreshRow(dg주문목록.Rows[i], 보일주문들[i], 상품명정리목록);
+                refreshRow(dg주문목록.Rows[i], 보일주문들[i], 상품명정리목록, 찾아바꾸기목록);
             }
             병합();
             isRefreshing = false;
@@ -220,10 +225,10 @@ namespace Talrafen.WinFormApp
             on선택Changed();
         }
 
-        private void refreshRow(DataGridViewRow row, 주문 주문, List<상품> 상품명정리목록)
+        private void refreshRow(DataGridViewRow row, 주문 주문, List<상품> 상품명정리목록, 찾아바꾸기목록 찾아바꾸기목록)
         {
             row.Tag = 주문;
-            var 셀값반환기 = new 주문그리드셀값반환기(주문, 상품명정리목록, null, false, false);
+            var 셀값반환기 = new 주문그리드셀값반환기(주문, 상품명정리목록, 찾아바꾸기목록, false, false);
             foreach (DataGridViewColumn col in dg주문목록.Columns)
             {
                 var cell = row.Cells[col.Index];
