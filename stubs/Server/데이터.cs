@@ -15,12 +15,14 @@ namespace Talrafen.Server
         public List<택배사> 택배사목록 { get; set; } = new List<택배사>();
         public List<사이트택배사> 사이트택배사목록 { get; set; } = new List<사이트택배사>();
         public List<모듈> 모듈목록 { get; set; } = new List<모듈>();
+        public List<사입처카테고리> 사입처카테고리목록 { get; set; } = new List<사입처카테고리>();
 
         public List<판매처> 판매처목록 { get; } = new List<판매처>();
         public List<송장> 송장목록 { get; } = new List<송장>();
         public List<주문> 주문목록 { get; } = new List<주문>();
         public List<CS> CS목록 { get; } = new List<CS>();
         public List<반품> 반품목록 { get; } = new List<반품>();
+        public List<사입처> 사입처목록 { get; } = new List<사입처>();
         public List<검색기록> 검색기록목록 { get; } = new List<검색기록>();
         public List<string> 로그 { get; } = new List<string>();
         public Dictionary<string, 환경설정> 환경설정목록 { get; } = new Dictionary<string, 환경설정>();

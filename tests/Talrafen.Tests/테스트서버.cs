@@ -28,6 +28,7 @@ namespace Talrafen.Tests
                 .RegisterType<I주문저장소, 주문저장소Proxy>()
                 .RegisterType<I사이트저장소, 사이트저장소Proxy>()
                 .RegisterType<I택배사저장소, 택배사저장소Proxy>()
+                .RegisterType<I사입처저장소, 사입처저장소Proxy>()
                 .RegisterType<I환경설정저장소, 환경설정저장소Proxy>()
                 .RegisterType<I로그저장소, 로그저장소Proxy>();
             return 서버;

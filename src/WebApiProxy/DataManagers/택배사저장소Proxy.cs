@@ -15,5 +15,10 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<IEnumerable<사이트택배사>>("select사이트택배사목록");
         }
+
+        public void update택배사(택배사 택배사)
+        {
+            호출("update택배사", 택배사);
+        }
     }
 }

@@ -5,7 +5,6 @@ namespace Talrafen.Server.저장소
 {
     public class 고객저장소 : 저장소기반, I고객저장소 { public 고객저장소(데이터 데이터) : base(데이터) { } }
     public class 배송메모강조문구저장소 : 저장소기반, I배송메모강조문구저장소 { public 배송메모강조문구저장소(데이터 데이터) : base(데이터) { } }
-    public class 사입처저장소 : 저장소기반, I사입처저장소 { public 사입처저장소(데이터 데이터) : base(데이터) { } }
     public class 상품저장소 : 저장소기반, I상품저장소 { public 상품저장소(데이터 데이터) : base(데이터) { } }
     public class 인쇄파일설정저장소 : 저장소기반, I인쇄파일설정저장소 { public 인쇄파일설정저장소(데이터 데이터) : base(데이터) { } }
     public class 통계저장소 : 저장소기반, I통계저장소 { public 통계저장소(데이터 데이터) : base(데이터) { } }

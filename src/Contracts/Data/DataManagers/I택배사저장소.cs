@@ -7,5 +7,6 @@ namespace Talrafen.Contracts.Data.DataManagers
     {
         IEnumerable<택배사> select택배사목록();
         IEnumerable<사이트택배사> select사이트택배사목록();
+        void update택배사(택배사 택배사);
     }
 }
