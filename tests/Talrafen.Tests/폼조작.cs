@@ -48,7 +48,8 @@ namespace Talrafen.Tests
                     다룬폼들.Add(f);
                     var 동작 = 대기동작들[i].Value;
                     대기동작들.RemoveAt(i);
-                    동작(f);
+                    // Mono는 Tick 처리 중인 타이머를 다시 부르지 않으므로, 동작이 띄우는 메시지상자도 닫히도록 Tick 밖에서 한다.
+                    f.BeginInvoke((Action)(() => 동작(f)));
                     return;
                 }
             }
