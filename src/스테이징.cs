@@ -5,33 +5,6 @@ using Talrafen.Contracts.OrderBiz;
 
 namespace Talrafen.WinFormApp
 {
-    // Staging shell until issue 14 writes uc택배사설정: a settings page with nothing on it.
-    public class uc택배사설정 : UserControl, I환경설정페이지
-    {
-        public void initialize(프로그램환경설정 설정) { }
-        public void onBeforeSaveAll() { }
-    }
-
-    // Staging shell until issue 14 writes uc기타사이트설정: a settings page with nothing on it.
-    public class uc기타사이트설정 : UserControl, I환경설정페이지
-    {
-        public void initialize(프로그램환경설정 설정) { }
-        public void onBeforeSaveAll() { }
-    }
-
-    // Staging shell until issue 14 writes frm시작페이지: an empty window.
-    public class frm시작페이지 : Form
-    {
-        public frm시작페이지() { Name = "frm시작페이지"; Text = "frm시작페이지"; }
-    }
-
-    // Staging shell until issue 14 writes frm판매처관리: an empty window.
-    public class frm판매처관리 : Form
-    {
-        public frm판매처관리() { Name = "frm판매처관리"; Text = "frm판매처관리"; }
-        public void 새로고침() { }
-    }
-
     // Staging shell until issue 12 writes frm주문수집: an empty window.
     public class frm주문수집 : Form
     {
@@ -105,17 +78,6 @@ namespace Talrafen.WinFormApp
     {
         public frm교환생성송장목록() { Name = "frm교환생성송장목록"; Text = "frm교환생성송장목록"; }
         public int 송장일련번호 { get; set; }
-    }
-
-    // Staging shell until issue 14 writes frm어드민바로가기설정: an empty dialog that changes nothing.
-    public class frm어드민바로가기설정 : Form
-    {
-        public frm어드민바로가기설정(사이트 사이트) { Name = "frm어드민바로가기설정"; }
-        public bool IsChanged { get; set; }
-        public string 로그인URL { get; set; }
-        public string 아이디요소 { get; set; }
-        public string 비밀번호요소 { get; set; }
-        public string 로그인버튼요소 { get; set; }
     }
 
 }
