@@ -27,6 +27,7 @@ namespace Talrafen.Tests
             public int insert판매처(판매처 판매처) { return 0; }
             public void update판매처(판매처 판매처) { }
             public 주문수집엑셀열설정 select주문수집엑셀열설정(int 판매처일련번호) { return null; }
+            public void save주문수집엑셀열설정(int 판매처일련번호, 주문수집엑셀열설정 열설정) { }
             public void Dispose() { }
         }
 

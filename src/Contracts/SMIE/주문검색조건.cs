@@ -8,6 +8,7 @@ namespace Talrafen.Contracts.SMIE
         public enum 주문상태
         {
             신규주문,
+            취소요청,
         }
 
         public enum 검색일기준

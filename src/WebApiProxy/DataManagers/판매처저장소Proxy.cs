@@ -25,5 +25,10 @@ namespace Talrafen.WebApiProxy.DataManagers
         {
             return 호출<주문수집엑셀열설정>("select주문수집엑셀열설정", 판매처일련번호);
         }
+
+        public void save주문수집엑셀열설정(int 판매처일련번호, 주문수집엑셀열설정 열설정)
+        {
+            호출("save주문수집엑셀열설정", 판매처일련번호, 열설정);
+        }
     }
 }

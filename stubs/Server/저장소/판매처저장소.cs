@@ -39,5 +39,10 @@ namespace Talrafen.Server.저장소
             데이터.주문수집엑셀열설정목록.TryGetValue(판매처일련번호, out 열설정);
             return 열설정;
         }
+
+        public void save주문수집엑셀열설정(int 판매처일련번호, 주문수집엑셀열설정 열설정)
+        {
+            데이터.주문수집엑셀열설정목록[판매처일련번호] = 열설정;
+        }
     }
 }

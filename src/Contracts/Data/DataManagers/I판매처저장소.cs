@@ -12,5 +12,6 @@ namespace Talrafen.Contracts.Data.DataManagers
         /// 판매처의 주문파일 열설정, 없으면 null.
         /// </summary>
         주문수집엑셀열설정 select주문수집엑셀열설정(int 판매처일련번호);
+        void save주문수집엑셀열설정(int 판매처일련번호, 주문수집엑셀열설정 열설정);
     }
 }
