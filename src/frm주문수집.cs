@@ -118,12 +118,20 @@ namespace Talrafen.WinFormApp
         private void btn파일찾기_Click(object sender, EventArgs e)
         {
             if (openFileDialog1.ShowDialog(this) != DialogResult.OK) return;
+            set주문파일(openFileDialog1.FileName);
+        }
+
+        /// <summary>
+        /// 선택된 판매처의 주문파일을 정한다 (시트 1, 제목행 1부터).
+        /// </summary>
+        private void set주문파일(string 파일경로)
+        {
             var rowIndex = dg판매처목록.CurrentRow.Index;
             var 인자 = new 주문수집워커인자
             {
                 rowIndex = rowIndex,
                 판매처 = 열설정판매처,
-                파일경로 = openFileDialog1.FileName,
+                파일경로 = 파일경로,
                 시트인덱스 = 1,
                 제목행 = 1,
             };

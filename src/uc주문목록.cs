@@ -175,7 +175,7 @@ namespace Talrafen.WinFormApp
                         ((DataGridViewImageColumn)col).DefaultCellStyle.NullValue = null;
                         break;
                     case 주문목록열.송장번호: case 주문목록열.어드민바로가기:
-                        col = new DataGridViewLinkColumn { HeaderText = 열.ToString(), TrackVisitedState = false };
+                        col = new DataGridViewLinkColumn { HeaderText = 열.ToString() };
                         break;
                     default:
                         col = new DataGridViewTextBoxColumn { HeaderText = 열.ToString() };
@@ -185,6 +185,8 @@ namespace Talrafen.WinFormApp
                 col.ReadOnly = 열 != 주문목록열.체크;
                 if (열 == 주문목록열.행번호 || 열 == 주문목록열.CS) col.Width = 40;
                 dg주문목록.Columns.Add(col);
+                // Mono의 DataGridViewLinkColumn은 그리드에 들어간 뒤에만 TrackVisitedState를 바꿀 수 있다.
+                if (col is DataGridViewLinkColumn) ((DataGridViewLinkColumn)col).TrackVisitedState = false;
             }
             foreach (var 열이름 in 숨은열들)
             {

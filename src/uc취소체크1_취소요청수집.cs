@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.OrderBiz;
 using Talrafen.Contracts.SMIE;
@@ -103,7 +104,18 @@ namespace Talrafen.WinFormApp
 
                 I주문데이터변환기 변환기 = Dependency.Resolve<I주문데이터변환기>();
                 변환기.initialize(판);
-                결과.자동CS처리결과들 = 주문원본들.Select(원본 => new 자동CS처리결과 { 주문 = 변환기.주문원본to송장(원본).주문목록.FirstOrDefault() }).ToList();
+                var 취소요청들 = new List<자동CS처리결과>();
+                using (I송장저장소 송장저장소 = Dependency.Resolve<I송장저장소>())
+                {
+                    foreach (var 원본 in 주문원본들)
+                    {
+                        // 수집된 주문은 저장된 송장(택배사, 송장번호, 발송일시)과 함께, 수집되지 않은 주문은 변환한 그대로(미수집건) 보인다.
+                        송장 저장된송장 = 송장저장소.select송장By주문번호순번(원본.주문번호, 원본.순번);
+                        주문 주문 = 저장된송장 == null ? null : 저장된송장.주문목록.FirstOrDefault(o => o.번호 == 원본.주문번호 && o.순번 == 원본.순번);
+                        취소요청들.Add(new 자동CS처리결과 { 주문 = 주문 ?? 변환기.주문원본to송장(원본).주문목록.FirstOrDefault() });
+                    }
+                }
+                결과.자동CS처리결과들 = 취소요청들;
             }
             catch (Exception ex)
             {

@@ -60,6 +60,8 @@ namespace Talrafen.WinFormApp
             for (int c = 1; c <= 열수; c++)
             {
                 grid.Columns.Add(txt.getColumnABC(c), txt.getColumnABC(c));
+                // 열 선택(FullColumnSelect) 그리드에서도 쓰이므로 정렬하지 않는 열로 만든다.
+                grid.Columns[grid.Columns.Count - 1].SortMode = DataGridViewColumnSortMode.NotSortable;
             }
             if (열수 == 0) return;
 

@@ -18,12 +18,17 @@ namespace Talrafen.OrderBiz
         const string 자동채번 = "[자동채번]";
 
         판매처 판매처;
+        // 새 송장을 보낼 택배사: 설정의 기본택배사, 없으면 목록의 첫 택배사 (uc택배사의 기본값과 같다).
+        택배사 기본택배사;
         // 주문원본 속성이름 → 발주서의 열제목. 판매처의 주문파일 열설정이 있으면 그 제목을 쓴다.
         Dictionary<string, string> 열제목목록;
 
         public void initialize(판매처 판매처)
         {
             this.판매처 = 판매처;
+            var 택배사목록 = new 택배사목록();
+            int 기본택배사일련번호 = new 프로그램환경설정()["기본택배사"].정수값;
+            기본택배사 = 택배사목록.get(기본택배사일련번호) ?? 택배사목록.FirstOrDefault();
             열제목목록 = typeof(주문원본).GetProperties().ToDictionary(p => p.Name, p => p.Name);
 
             주문수집엑셀열설정 열설정;
@@ -66,6 +71,7 @@ namespace Talrafen.OrderBiz
             var 송장 = new 송장
             {
                 CS상태 = CS상태.정상,
+                택배사 = 기본택배사,
                 배송비구분 = 주문.배송비구분,
                 수령자 = new 사람 { 이름 = 원본.수령자, 휴대폰 = 원본.수령자휴대폰 },
                 수령자전화 = new 전화 { 번호 = 원본.수령자전화번호 },
