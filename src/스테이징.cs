@@ -5,23 +5,6 @@ using Talrafen.Contracts.OrderBiz;
 
 namespace Talrafen.WinFormApp
 {
-    // Staging shell until issue 12 writes frm주문수집: an empty window.
-    public class frm주문수집 : Form
-    {
-        public frm주문수집() { Name = "frm주문수집"; Text = "frm주문수집"; }
-    }
-
-    // Staging shell until issue 12 writes frm수집결과확인: an empty window.
-    public class frm수집결과확인 : Form
-    {
-        public frm수집결과확인() { Name = "frm수집결과확인"; Text = "frm수집결과확인"; }
-    }
-
-    // Staging shell until issue 12 writes frm취소주문체크: an empty window.
-    public class frm취소주문체크 : Form
-    {
-        public frm취소주문체크() { Name = "frm취소주문체크"; Text = "frm취소주문체크"; }
-    }
 
     // Staging shell until issue 11 writes frm전체송장목록: an empty window.
     public class frm전체송장목록 : Form
