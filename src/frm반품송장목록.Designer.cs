@@ -67,6 +67,7 @@ namespace Talrafen.WinFormApp
             this.uc송장목록1.닫기버튼보이기 = false;
             this.uc송장목록1.발송처리버튼보이기 = false;
             this.uc송장목록1.송장목록제목 = "반품송장목록";
+            this.uc송장목록1.교환입력완료 += new Talrafen.WinFormApp.uc송장목록.교환입력완료Handler(this.uc송장목록1_교환입력완료);
             this.uc송장목록1.송장목록RefreshData += new 페이지새로고침EventHandler(this.uc송장목록1_송장목록RefreshData);
             // 
             // uc반품목록1
@@ -78,6 +79,7 @@ namespace Talrafen.WinFormApp
             this.uc반품목록1.Size = new System.Drawing.Size(984, 221);
             this.uc반품목록1.TabIndex = 0;
             this.uc반품목록1.반품목록Refreshed += new System.EventHandler(this.uc반품목록1_반품목록Refreshed);
+            this.uc반품목록1.반품수거완료 += new Talrafen.WinFormApp.uc반품목록.반품수거완료Handler(this.uc반품목록1_반품수거완료);
             // 
             // frm반품송장목록
             // 

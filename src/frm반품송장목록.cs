@@ -63,5 +63,16 @@ namespace Talrafen.WinFormApp
         {
             refresh();
         }
+
+        private void uc송장목록1_교환입력완료(교환입력결과 결과)
+        {
+            Program.MDI부모.run교환생성송장목록(결과.교환생성송장일련번호);
+        }
+
+        private void uc반품목록1_반품수거완료(반품수거결과 결과)
+        {
+            if (결과.교환생성송장여부)
+                Program.MDI부모.run교환생성송장목록(결과.교환생성송장일련번호);
+        }
     }
 }

@@ -43,6 +43,7 @@ namespace Talrafen.WinFormApp
             this.uc송장목록1.닫기버튼보이기 = false;
             this.uc송장목록1.발송처리버튼보이기 = false;
             this.uc송장목록1.송장목록제목 = "발송완료목록";
+            this.uc송장목록1.교환입력완료 += new Talrafen.WinFormApp.uc송장목록.교환입력완료Handler(this.uc송장목록1_교환입력완료);
             this.uc송장목록1.송장목록RefreshData += new 페이지새로고침EventHandler(this.uc송장목록1_송장목록RefreshData);
             // 
             // frm발송완료목록

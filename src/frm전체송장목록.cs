@@ -51,5 +51,10 @@ namespace Talrafen.WinFormApp
         {
             refresh();
         }
+
+        private void uc송장목록1_교환입력완료(교환입력결과 결과)
+        {
+            Program.MDI부모.run교환생성송장목록(결과.교환생성송장일련번호);
+        }
     }
 }

@@ -239,11 +239,6 @@ namespace Talrafen.WinFormApp.Properties
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("정상", resourceCulture))); }
         }
 
-        internal static System.Drawing.Bitmap 정보
-        {
-            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("정보", resourceCulture))); }
-        }
-
         internal static System.Drawing.Bitmap 좌우분할로보기
         {
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("좌우분할로보기", resourceCulture))); }
@@ -317,6 +312,11 @@ namespace Talrafen.WinFormApp.Properties
         internal static System.Drawing.Bitmap 환경설정_목록보기_주문목록표시
         {
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("환경설정_목록보기_주문목록표시", resourceCulture))); }
+        }
+
+        internal static System.Drawing.Bitmap 정보
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("정보", resourceCulture))); }
         }
     }
 }

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
 using Talrafen.Contracts.Entities;
+using Talrafen.Contracts.OrderBiz;
 using Talrafen.WebApiProxy;
 
 namespace Talrafen.Server
@@ -15,12 +16,14 @@ namespace Talrafen.Server
         public List<택배사> 택배사목록 { get; set; } = new List<택배사>();
         public List<사이트택배사> 사이트택배사목록 { get; set; } = new List<사이트택배사>();
         public List<모듈> 모듈목록 { get; set; } = new List<모듈>();
+        public List<사입처카테고리> 사입처카테고리목록 { get; set; } = new List<사입처카테고리>();
 
         public List<판매처> 판매처목록 { get; } = new List<판매처>();
         public List<송장> 송장목록 { get; } = new List<송장>();
         public List<주문> 주문목록 { get; } = new List<주문>();
         public List<CS> CS목록 { get; } = new List<CS>();
         public List<반품> 반품목록 { get; } = new List<반품>();
+        public List<사입처> 사입처목록 { get; } = new List<사입처>();
         public List<검색기록> 검색기록목록 { get; } = new List<검색기록>();
         public List<string> 로그 { get; } = new List<string>();
         public Dictionary<string, 환경설정> 환경설정목록 { get; } = new Dictionary<string, 환경설정>();
@@ -28,6 +31,11 @@ namespace Talrafen.Server
         // 판매처일련번호 → 그 판매처의 주문파일 열설정.
         public Dictionary<int, 주문수집엑셀열설정> 주문수집엑셀열설정목록 { get; } = new Dictionary<int, 주문수집엑셀열설정>();
         public List<교환기록> 교환목록 { get; } = new List<교환기록>();
+        public List<상품> 상품목록 { get; } = new List<상품>();
+        public 찾아바꾸기목록 찾아바꾸기목록 { get; set; } = new 찾아바꾸기목록();
+        public List<string> 배송메모강조문구목록 { get; set; } = new List<string>();
+        // 택배사일련번호 → 그 택배사의 인쇄파일 설정.
+        public Dictionary<int, 인쇄파일설정> 인쇄파일설정목록 { get; } = new Dictionary<int, 인쇄파일설정>();
 
         private readonly Dictionary<string, int> 번호 = new Dictionary<string, int>();
 
@@ -66,11 +74,24 @@ namespace Talrafen.Server
         }
 
         /// <summary>
-        /// 발송했으면 발송완료, 송장번호가 있으면 발송대기, 없으면 인쇄대기.
+        /// 발송했으면 발송완료, 송장번호가 있으면 발송대기, 없으면 인쇄했을 때 인쇄완료, 아니면 인쇄대기.
         /// </summary>
         public void 배송상태갱신(송장 송장)
         {
-            송장.배송상태 = 송장.발송일시 != null ? "발송완료" : !string.IsNullOrEmpty(송장.번호) ? "발송대기" : "인쇄대기";
+            송장.배송상태 = 송장.발송일시 != null ? "발송완료" : !string.IsNullOrEmpty(송장.번호) ? "발송대기" : 송장.인쇄일시 != null ? "인쇄완료" : "인쇄대기";
+        }
+
+        /// <summary>
+        /// 같은 이름의 상품은 한 상품이다. 처음 보는 상품은 일련번호를 매겨 둔다.
+        /// </summary>
+        public 상품 상품등록(상품 상품)
+        {
+            if (상품 == null) return null;
+            var 저장된상품 = 상품목록.FirstOrDefault(p => p.이름 == 상품.이름);
+            if (저장된상품 != null) return 저장된상품;
+            상품.일련번호 = 새번호("상품");
+            상품목록.Add(상품);
+            return 상품;
         }
 
         /// <summary>

@@ -102,11 +102,6 @@ namespace Talrafen.WebApiProxy.DataManagers
             return 호출<IEnumerable<송장>>("select전체송장목록", 시작일시, 끝일시);
         }
 
-        public IEnumerable<송장> select인쇄대기목록()
-        {
-            return 호출<IEnumerable<송장>>("select인쇄대기목록");
-        }
-
         public IEnumerable<송장> select발송완료목록(DateTime 시작일시, DateTime 끝일시)
         {
             return 호출<IEnumerable<송장>>("select발송완료목록", 시작일시, 끝일시);
@@ -120,6 +115,21 @@ namespace Talrafen.WebApiProxy.DataManagers
         public IEnumerable<송장> select송장목록By검색어(string 검색어)
         {
             return 호출<IEnumerable<송장>>("select송장목록By검색어", 검색어);
+        }
+
+        public 페이징검색결과<송장> select인쇄대기목록(페이징검색조건 검색조건)
+        {
+            return 호출<페이징검색결과<송장>>("select인쇄대기목록", 검색조건);
+        }
+
+        public void update인쇄일시(List<int> 송장일련번호들)
+        {
+            호출("update인쇄일시", 송장일련번호들);
+        }
+
+        public IEnumerable<송장> select묶음누락송장목록()
+        {
+            return 호출<IEnumerable<송장>>("select묶음누락송장목록");
         }
     }
 }

@@ -35,10 +35,6 @@ namespace Talrafen.Contracts.Data.DataManagers
         /// </summary>
         IEnumerable<송장> select전체송장목록(DateTime 시작일시, DateTime 끝일시);
         /// <summary>
-        /// 송장번호가 없는 정상 송장.
-        /// </summary>
-        IEnumerable<송장> select인쇄대기목록();
-        /// <summary>
         /// 발송일시가 기간 안인 송장.
         /// </summary>
         IEnumerable<송장> select발송완료목록(DateTime 시작일시, DateTime 끝일시);
@@ -50,5 +46,17 @@ namespace Talrafen.Contracts.Data.DataManagers
         /// 수령자나 주문자 (이름, 전화), 상품명, 선택사항, 주문번호에 검색어가 든 송장.
         /// </summary>
         IEnumerable<송장> select송장목록By검색어(string 검색어);
+        /// <summary>
+        /// 송장번호가 없고 인쇄하지 않은 정상 송장 (보류 제외), 페이지는 1부터.
+        /// </summary>
+        페이징검색결과<송장> select인쇄대기목록(페이징검색조건 검색조건);
+        /// <summary>
+        /// 송장들을 지금 인쇄한 것으로 한다.
+        /// </summary>
+        void update인쇄일시(List<int> 송장일련번호들);
+        /// <summary>
+        /// 발송하지 않은 정상 송장 가운데 수령자 이름과 주소가 같은 송장이 둘 이상인 것.
+        /// </summary>
+        IEnumerable<송장> select묶음누락송장목록();
     }
 }

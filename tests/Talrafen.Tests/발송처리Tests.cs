@@ -1,0 +1,70 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Talrafen.Contracts.Data.DataManagers;
+using Talrafen.Contracts.Entities;
+using Talrafen.WinFormApp;
+using Xunit;
+
+namespace Talrafen.Tests
+{
+    /// <summary>
+    /// Shipping by barcode scan on frm발송처리, as the user types a number and presses Enter.
+    /// </summary>
+    [Collection("Dependency")]
+    public class 발송처리Tests : IDisposable
+    {
+        readonly Talrafen.Server.웹API서버 서버 = 테스트서버.시작(판매처사이트Tests.주문파일());
+        readonly frm발송처리 폼;
+        readonly 송장 송장;
+
+        public 발송처리Tests()
+        {
+            using (var 판매처db = Dependency.Resolve<I판매처저장소>())
+                판매처db.insert판매처(판매처사이트Tests.판매처("GSM", "shop1", "pw1"));
+            var 판매처 = new 판매처목록().Single();
+            송장 = new 송장 { CS상태 = CS상태.정상, 수령자 = new 사람 { 이름 = "홍길동" }, 배송지 = new 주소(), 수령자전화 = new 전화() };
+            using (var 송장db = Dependency.Resolve<I송장저장소>())
+            using (var 주문db = Dependency.Resolve<I주문저장소>())
+            {
+                송장.일련번호 = 송장db.insertOrSelect송장일련번호(송장, true);
+                주문db.insert주문(new 주문 { 송장 = 송장, 판매처 = 판매처, 번호 = "G100", 순번 = "1", 수량 = 1, 금액 = 5000,
+                    상품 = new 상품 { 이름 = "양말 G100" }, 선택사항 = new 선택사항(), 주문자 = new 사람 { 이름 = "홍길동" }, 주문자전화 = new 전화() });
+                송장db.update송장번호(1, 송장.일련번호, "612345678901", false);
+            }
+            폼 = new frm발송처리();
+            폼.Show();
+        }
+
+        public void Dispose()
+        {
+            폼.Dispose();
+            서버.중지();
+        }
+
+        T 컨트롤<T>(string 이름) where T : Control
+        {
+            return (T)폼.Controls.Find(이름, true).Single();
+        }
+
+        string 스캔(string 송장번호)
+        {
+            컨트롤<TextBox>("txt송장번호").Text = 송장번호;
+            컨트롤<Button>("btn스캔확인").PerformClick();
+            return 컨트롤<ucDocViewer>("view스캔로그").html;
+        }
+
+        [Fact]
+        public void Scanning_ships_a_known_number_and_refuses_an_unknown_or_already_shipped_one()
+        {
+            Assert.Contains("[송장번호:<b>612345678901</b>] 발송처리 되었습니다.", 스캔("6123-4567-8901"));
+            using (var 송장db = Dependency.Resolve<I송장저장소>())
+                Assert.NotNull(송장db.select송장By송장일련번호(송장.일련번호).발송일시);
+            Assert.Contains("주문번호 : G100 (1)", 컨트롤<ucDocViewer>("view스캔로그").html);
+
+            Assert.Contains("[송장번호:<b>999</b>] 등록되지 않은 송장번호입니다.", 스캔("999"));
+            Assert.Contains("[송장번호:<b>612345678901</b>] 이미 발송처리된 송장입니다.", 스캔("612345678901"));
+            Assert.Equal("", 컨트롤<TextBox>("txt송장번호").Text);
+        }
+    }
+}
