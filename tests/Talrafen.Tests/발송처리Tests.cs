@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
+using Talrafen.Contracts.SMIE;
 using Talrafen.WinFormApp;
 using Xunit;
 
@@ -52,6 +53,52 @@ namespace Talrafen.Tests
             컨트롤<TextBox>("txt송장번호").Text = 송장번호;
             컨트롤<Button>("btn스캔확인").PerformClick();
             return 컨트롤<ucDocViewer>("view스캔로그").html;
+        }
+
+        void 기다리기(Func<bool> 조건)
+        {
+            var 끝 = DateTime.Now.AddSeconds(20);
+            while (!조건() && DateTime.Now < 끝)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(조건());
+        }
+
+        [Fact]
+        public void With_sending_on_a_scan_sends_the_number_to_the_marketplace_and_a_cancelled_order_undoes_the_shipment()
+        {
+            var 판매처 = new 판매처목록().Single();
+            var smie = Dependency.Resolve<ISMIE생성기>().createSMIEwith로그인(판매처);
+            smie.발주확인(smie.주문조회(new 주문검색조건 { 검색할주문상태 = 주문검색조건.주문상태.신규주문, 검색일자기준 = 주문검색조건.검색일기준.주문일 })
+                .Where(o => o.주문번호 == "G100").ToArray());
+            var 취소송장 = new 송장 { CS상태 = CS상태.정상, 수령자 = new 사람 { 이름 = "이영희" }, 배송지 = new 주소(), 수령자전화 = new 전화() };
+            using (var 송장db = Dependency.Resolve<I송장저장소>())
+            using (var 주문db = Dependency.Resolve<I주문저장소>())
+            {
+                취소송장.일련번호 = 송장db.insertOrSelect송장일련번호(취소송장, true);
+                주문db.insert주문(new 주문 { 송장 = 취소송장, 판매처 = 판매처, 번호 = "G103", 순번 = "1", 수량 = 1, 금액 = 5000,
+                    상품 = new 상품 { 이름 = "양말 G103" }, 선택사항 = new 선택사항(), 주문자 = new 사람 { 이름 = "이영희" }, 주문자전화 = new 전화() });
+                송장db.update송장번호(1, 취소송장.일련번호, "612345678902", false);
+            }
+            var 확인 = 컨트롤<Button>("btn스캔확인");
+
+            컨트롤<CheckBox>("chk사이트자동송장번호전송").Checked = true;
+            기다리기(() => 확인.Enabled);
+            스캔("612345678901");
+            기다리기(() => 확인.Enabled);
+            스캔("612345678902");
+            기다리기(() => 확인.Enabled);
+
+            var 마켓주문 = 서버.판매처사이트.계정목록["GSM"][0].주문목록;
+            Assert.Equal("배송중", 마켓주문.Single(o => o.주문번호 == "G100").주문상태);
+            Assert.Contains("취소된 주문이 있습니다", 컨트롤<ucDocViewer>("view스캔로그").html);
+            using (var 송장db = Dependency.Resolve<I송장저장소>())
+            {
+                Assert.NotNull(송장db.select송장By송장일련번호(송장.일련번호).발송일시);
+                Assert.Null(송장db.select송장By송장일련번호(취소송장.일련번호).발송일시);
+            }
         }
 
         [Fact]
