@@ -759,6 +759,8 @@ namespace Talrafen.WinFormApp
                 int direction = (index != 0) ? 0 : 1;
                 IntPtr wParam = new IntPtr(direction);
                 SendMessage(client.Handle, WM_MDINEXT, control.Handle, wParam);
+                // Mono's user32 emulation does not carry out WM_MDINEXT; the child is then activated directly.
+                if (this.ActiveMdiChild != childToActivate) childToActivate.Activate();
             }
         }
         public MdiClient GetMDIClient()
