@@ -4,15 +4,7 @@
 # Usage: bash start.sh [marketplace order file (.json)]
 set -euo pipefail
 cd "$(dirname "$0")"
-need=()
-command -v mono >/dev/null || need+=(mono-complete)
-command -v xvfb-run >/dev/null || need+=(xvfb)
-command -v xauth >/dev/null || need+=(xauth)
-if [ ${#need[@]} -gt 0 ]; then
-  sudo=$([ "$(id -u)" = 0 ] || echo sudo)
-  $sudo apt-get update
-  DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y "${need[@]}"
-fi
+bash .ci/install.sh
 dotnet build stubs/Server -c Release -nologo
 export MONO_IOMAP=all
 mono stubs/Server/bin/Release/net48/Talrafen.Server.exe 8080 ${1:+"$(realpath "$1")"} &

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
@@ -30,22 +31,14 @@ namespace Talrafen.WinFormApp
         public void refresh()
         {
             this.Text = string.Format("검색결과 - {0}", 검색어);
-            try
+            uc송장목록1.load송장목록(저장소 =>
             {
-                frm진행상태.Run(new Action(() => {
-                    using (I송장저장소 저장소 = Dependency.Resolve<I송장저장소>())
-                        uc송장목록1.송장목록 = new 송장목록(저장소.select송장목록By검색어(검색어));
-                    // 검색창의 자동완성이 지난 검색어와 그 결과건수를 보인다.
-                    using (I검색기록저장소 저장소 = Dependency.Resolve<I검색기록저장소>())
-                        저장소.insert검색기록(검색어, uc송장목록1.송장목록.Count);
-                }), null, null, false);
-            }
-            catch (Exception ex)
-            {
-                uc송장목록1.송장목록.Clear();
-                MessageBox.Show(ex.Message, "셀로");
-            }
-            uc송장목록1.refresh(true);
+                var 결과 = 저장소.select송장목록By검색어(검색어).ToList();
+                // 검색창의 자동완성이 지난 검색어와 그 결과건수를 보인다.
+                using (I검색기록저장소 기록저장소 = Dependency.Resolve<I검색기록저장소>())
+                    기록저장소.insert검색기록(검색어, 결과.Count);
+                return 결과;
+            });
         }
 
         private void uc송장목록1_송장목록RefreshData(object sender, 페이지새로고침EventArgs e)

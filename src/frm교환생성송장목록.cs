@@ -35,19 +35,7 @@ namespace Talrafen.WinFormApp
 
         private void refresh()
         {
-            try
-            {
-                frm진행상태.Run(new Action(() => {
-                    using (I송장저장소 저장소 = Dependency.Resolve<I송장저장소>())
-                        uc송장목록1.송장목록 = new 송장목록(저장소.select송장목록By송장일련번호들(new List<int> { _송장일련번호 }));
-                }), null, null, false);
-            }
-            catch (Exception ex)
-            {
-                uc송장목록1.송장목록.Clear();
-                MessageBox.Show(ex.Message, "셀로");
-            }
-            uc송장목록1.refresh(true);
+            uc송장목록1.load송장목록(저장소 => 저장소.select송장목록By송장일련번호들(new List<int> { _송장일련번호 }));
         }
 
         private void uc송장목록1_송장목록RefreshData(object sender, 페이지새로고침EventArgs e)

@@ -27,19 +27,7 @@ namespace Talrafen.WinFormApp
 
         private void refresh()
         {
-            try
-            {
-                frm진행상태.Run(new Action(() => {
-                    using (I송장저장소 저장소 = Dependency.Resolve<I송장저장소>())
-                        uc송장목록1.송장목록 = new 송장목록(저장소.select발송대기목록(new 페이징검색조건 { 페이지 = 1, 페이지당건수 = int.MaxValue }).Items);
-                }), null, null, false);
-            }
-            catch (Exception ex)
-            {
-                uc송장목록1.송장목록.Clear();
-                MessageBox.Show(ex.Message, "셀로");
-            }
-            uc송장목록1.refresh(true);
+            uc송장목록1.load송장목록(저장소 => 저장소.select발송대기목록(new 페이징검색조건 { 페이지 = 1, 페이지당건수 = int.MaxValue }).Items);
         }
 
         private void uc송장목록1_송장목록RefreshData(object sender, 페이지새로고침EventArgs e)

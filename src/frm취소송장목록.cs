@@ -27,19 +27,7 @@ namespace Talrafen.WinFormApp
 
         private void refresh()
         {
-            try
-            {
-                frm진행상태.Run(new Action(() => {
-                    using (I송장저장소 저장소 = Dependency.Resolve<I송장저장소>())
-                        uc송장목록1.송장목록 = new 송장목록(저장소.select취소송장목록(uc기간1.get시작일(), uc기간1.get끝일()));
-                }), null, null, false);
-            }
-            catch (Exception ex)
-            {
-                uc송장목록1.송장목록.Clear();
-                MessageBox.Show(ex.Message, "셀로");
-            }
-            uc송장목록1.refresh(true);
+            uc송장목록1.load송장목록(저장소 => 저장소.select취소송장목록(uc기간1.get시작일(), uc기간1.get끝일()));
         }
 
         private void uc기간1_기간changed(object sender, EventArgs e)

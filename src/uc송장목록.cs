@@ -240,6 +240,27 @@ namespace Talrafen.WinFormApp
         }
 
         /// <summary>
+        /// 목록창들이 송장을 읽는 방법: 진행상태 창 뒤에서 읽어 송장목록을 바꾸고 다시 그린다.
+        /// 읽지 못하면 목록을 비우고 오류를 알린다.
+        /// </summary>
+        public void load송장목록(Func<I송장저장소, IEnumerable<송장>> 읽기)
+        {
+            try
+            {
+                frm진행상태.Run(new Action(() => {
+                    using (I송장저장소 저장소 = Dependency.Resolve<I송장저장소>())
+                        송장목록 = new 송장목록(읽기(저장소));
+                }), null, null, false);
+            }
+            catch (Exception ex)
+            {
+                송장목록.Clear();
+                MessageBox.Show(ex.Message, "셀로");
+            }
+            refresh(true);
+        }
+
+        /// <summary>
         /// 필터에 드는 송장으로 그리드를 다시 채운다. 주문목록다시읽기이면 주문단위 보기의 주문도 다시 읽는다.
         /// </summary>
         public void refresh(bool 주문목록다시읽기)

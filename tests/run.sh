@@ -2,15 +2,7 @@
 # Installs what is missing (mono, Xvfb), builds the program and its tests, and runs the tests under Xvfb.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-need=()
-command -v mono >/dev/null || need+=(mono-complete)
-command -v xvfb-run >/dev/null || need+=(xvfb)
-command -v xauth >/dev/null || need+=(xauth)
-if [ ${#need[@]} -gt 0 ]; then
-  sudo=$([ "$(id -u)" = 0 ] || echo sudo)
-  $sudo apt-get update
-  DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y "${need[@]}"
-fi
+bash .ci/install.sh
 dotnet build tests/Talrafen.Tests -c Release -nologo
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)
 export MONO_IOMAP=all

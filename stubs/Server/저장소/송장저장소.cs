@@ -175,7 +175,20 @@ namespace Talrafen.Server.저장소
         public 페이징검색결과<송장> select발송대기목록(페이징검색조건 검색조건)
         {
             var 목록 = 데이터.송장목록.Where(s => !string.IsNullOrEmpty(s.번호) && s.발송일시 == null && !s.발송보류여부
-                && (s.CS상태 == CS상태.정상 || s.CS상태 == CS상태.부분취소)).OrderBy(s => s.일련번호);
+                && 정상송장(s)).OrderBy(s => s.일련번호);
+            return 페이지(목록, 검색조건);
+        }
+
+        private static bool 정상송장(송장 s)
+        {
+            return s.CS상태 == CS상태.정상 || s.CS상태 == CS상태.부분취소;
+        }
+
+        /// <summary>
+        /// 페이지는 1부터, 페이지당건수 0 은 한 페이지에 모두.
+        /// </summary>
+        private static 페이징검색결과<송장> 페이지(IEnumerable<송장> 목록, 페이징검색조건 검색조건)
+        {
             int 건수 = 검색조건.페이지당건수 > 0 ? 검색조건.페이지당건수 : int.MaxValue;
             return new 페이징검색결과<송장> { Items = 목록.Skip((Math.Max(1, 검색조건.페이지) - 1) * 건수).Take(건수).ToList() };
         }
@@ -336,9 +349,8 @@ namespace Talrafen.Server.저장소
         public 페이징검색결과<송장> select인쇄대기목록(페이징검색조건 검색조건)
         {
             var 목록 = 데이터.송장목록.Where(s => string.IsNullOrEmpty(s.번호) && s.인쇄일시 == null && s.발송일시 == null && !s.발송보류여부
-                && (s.CS상태 == CS상태.정상 || s.CS상태 == CS상태.부분취소)).OrderBy(s => s.일련번호);
-            int 건수 = 검색조건.페이지당건수 > 0 ? 검색조건.페이지당건수 : int.MaxValue;
-            return new 페이징검색결과<송장> { Items = 목록.Skip((Math.Max(1, 검색조건.페이지) - 1) * 건수).Take(건수).ToList() };
+                && 정상송장(s)).OrderBy(s => s.일련번호);
+            return 페이지(목록, 검색조건);
         }
 
         public void update인쇄일시(List<int> 송장일련번호들)
@@ -356,7 +368,7 @@ namespace Talrafen.Server.저장소
         public IEnumerable<송장> select묶음누락송장목록()
         {
             return 데이터.송장목록.Where(s => s.발송일시 == null && s.수령자 != null && s.배송지 != null
-                    && (s.CS상태 == CS상태.정상 || s.CS상태 == CS상태.부분취소))
+                    && 정상송장(s))
                 .GroupBy(s => s.수령자.이름 + "\n" + s.배송지.get주소())
                 .Where(g => g.Count() > 1)
                 .SelectMany(g => g.OrderBy(s => s.일련번호)).ToList();
