@@ -6,7 +6,6 @@ set -euo pipefail
 cd "$(dirname "$0")"
 bash .ci/install.sh
 dotnet build stubs/Server -c Release -nologo
-export MONO_IOMAP=all
 mono stubs/Server/bin/Release/net48/Talrafen.Server.exe 8080 ${1:+"$(realpath "$1")"} &
 server=$!
 trap 'kill $server' EXIT

@@ -114,8 +114,9 @@ namespace Talrafen.WinFormApp {
                         return; //혹시라도 안보이는 셀은 제낀다
                     }
                     
-                    // 그리기
-                    using (Graphics g = this.grid.CreateGraphics()) {
+                    // 그리기: 셀이 받은 Graphics 에 그리고, 그 클립은 다음 셀을 위해 받은 그대로 돌려 놓는다.
+                    Graphics g = e.Graphics;
+                    using (Region 받은클립 = g.Clip) {
                         // A copy is used so that changing X and Width does not alter e.CellBounds,
                         // which is still used below.
                         Rectangle rect = new Rectangle(e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width, e.CellBounds.Height);
@@ -195,6 +196,7 @@ namespace Talrafen.WinFormApp {
                             }
                         }
 
+                        g.Clip = 받은클립;
                         // Marks the cell as painted, so the grid's default drawing of this cell is
                         // skipped.
                         e.Handled = true;

@@ -46,13 +46,13 @@ namespace Talrafen.WinFormApp
                 //CSIDLを渡してスペシャルフォルダのパスを取得する
                 var shell = new WshShell();
 
-                string shortcutStringSaveAddress = (string)shell.SpecialFolders.Item(ref CSIDL_DESKTOP) + @"\셀로.lnk"; //ショートカットを置く場所を指定
+                string shortcutStringSaveAddress = System.IO.Path.Combine((string)shell.SpecialFolders.Item(ref CSIDL_DESKTOP), "셀로.lnk"); //ショートカットを置く場所を指定
 
 
                 string currentFolder = System.IO.Path.GetDirectoryName(
                                                 System.Reflection.Assembly.
                                                 GetExecutingAssembly().Location);
-                string file = currentFolder + "\\Talrafen.exe";
+                string file = System.IO.Path.Combine(currentFolder, "Talrafen.exe");
 
                 IWshShortcut shortcut;
                 // This only builds the shortcut in memory. Nothing is written until Save.
@@ -78,7 +78,7 @@ namespace Talrafen.WinFormApp
                 // The started process inherits this current directory, so Talrafen.exe starts in its
                 // own folder.
                 System.IO.Directory.SetCurrentDirectory(currentFolder);
-                Process.Start(currentFolder + "\\Talrafen.exe");
+                Process.Start(System.IO.Path.Combine(currentFolder, "Talrafen.exe"));
 
             }
             catch { }

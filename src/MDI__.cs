@@ -1,5 +1,6 @@
 using CefSharp;
 using Unity;
+using Talrafen.Contracts.Data;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.Security;
@@ -15,6 +16,7 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
 using Talrafen.WinFormApp;
+using Talrafen.Contracts;
 
 namespace Talrafen.WinFormApp
 {
@@ -40,6 +42,9 @@ namespace Talrafen.WinFormApp
             신규주문알리미 = new 신규주문알리미();
 
             this.InitializeComponent();
+            // Mono raises no Enter when a child is activated otherwise than by a click in it (the 창
+            // menu's window list), so the tab and the panel's button follow the active child here.
+            this.MdiChildActivate += (s, e) => { if (this.ActiveMdiChild != null) child_Entered(this.ActiveMdiChild, e); };
 
             refresh메뉴아이템();
 
@@ -99,13 +104,12 @@ namespace Talrafen.WinFormApp
             Cef.Initialize(settings, true, false);
             
             // Copies the signed-in session cookies into CEF's global cookie manager, so the
-            // embedded browser starts with the user's session. The scheme comes from WebApiBaseUrl
-            // so cookies are read and written under the same scheme the API uses.
+            // embedded browser starts with the user's session. They are read and written for
+            // WebApiBaseUrl, where the login stored them.
             var cookieManager = Cef.GetGlobalCookieManager();
             if (사용자.CookieContainer != null)
             {
-                var schema = new Uri(프로그램환경설정.WebApiBaseUrl).Scheme;
-                foreach (var cookie in 사용자.CookieContainer.GetCookies(new Uri(schema + "://shopmall-admin.example")).Cast<System.Net.Cookie>())
+                foreach (var cookie in 사용자.CookieContainer.GetCookies(new Uri(프로그램환경설정.WebApiBaseUrl)).Cast<System.Net.Cookie>())
                 {
                     CefSharp.Cookie cScookie = new CefSharp.Cookie
                     {
@@ -120,7 +124,7 @@ namespace Talrafen.WinFormApp
                         Value = cookie.Value
                     };
                     // .Result waits for each cookie to be set before the next one.
-                    var setcookie = cookieManager.SetCookieAsync(schema + "://shopmall-admin.example", cScookie).Result;
+                    var setcookie = cookieManager.SetCookieAsync(프로그램환경설정.WebApiBaseUrl, cScookie).Result;
                 }
             }
         }

@@ -22,9 +22,9 @@ namespace Talrafen.WinFormApp
 		private void frm판매처수정_Load(object sender, EventArgs e)
 		{
             사이트목록 = new 사이트목록();
-            // Assumes the dialog's owner is an MDI child; the parent list is refreshed through
-            // this after a save.
-            mdi = (MDI부모)this.Owner.MdiParent;
+            // The dialog's owner is the main window itself, or an MDI child of it; the parent list
+            // is refreshed through this after a save.
+            mdi = (MDI부모)(this.Owner.MdiParent ?? this.Owner);
 
             // Setting SelectedIndex inside fill사이트 raises SelectedIndexChanged, so the
             // site-specific controls are laid out before any stored values are loaded.

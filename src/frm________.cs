@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Unity;
+using Talrafen.Contracts;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Excel;
 using Talrafen.Util;

@@ -1,3 +1,4 @@
+using Talrafen.Contracts;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using System;
@@ -34,7 +35,7 @@ namespace Talrafen.WinFormApp
                     // The grid and _송장목록 are only touched inside Invoke, on the control's thread.
                     MDIClientSupport.Invoke(vi.vc.vf.dg송장목록, new Action(() => {
                         // A left join, so a selected grid row with no matching database invoice
-                        // gets a null DB송장sub. Only rows whose index is in 그리드인덱스들 are kept.
+                        // gets a null DB송장sub. Only rows whose 일련번호 is in this batch (c) are kept.
                         dynamic gridRows = (from gridRow in vi.vc.vf.dg송장목록.Rows.Cast<DataGridViewRow>()
                                            join DB송장 in 송장목록inDB on (int)gridRow.Cells["일련번호"].Value equals DB송장.일련번호 into outer3
                                            from DB송장sub in outer3.DefaultIfEmpty()

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Talrafen.Contracts;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 

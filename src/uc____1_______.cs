@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Talrafen.Contracts.Entities;
+using Talrafen.Contracts;
 using Talrafen.Contracts.SMIE;
 using Talrafen.Contracts.OrderBiz;
 

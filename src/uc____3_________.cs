@@ -107,7 +107,11 @@ namespace Talrafen.WinFormApp
             // instead of adding to them.
             this.uc발주확인주문목록.주문목록 = new 주문목록();
             this.dic발주확인주문목록 = new Dictionary<판매처, List<주문>>();
-            if (this.수집미완료SMIEs.Count == 0) { this.수집미완료SMIEs = null; return; }
+            if (this.수집미완료SMIEs.Count == 0)
+            {
+                this.수집미완료SMIEs = null;
+                return;
+            }
             foreach(ISMIE smie in this.수집미완료SMIEs)
             {
                 BackgroundWorker worker발주확인주문체크 = new BackgroundWorker();

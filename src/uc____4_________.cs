@@ -21,7 +21,7 @@ namespace Talrafen.WinFormApp
 		public object 다음페이지데이터 { get { return 주문수집워커결과들; } }
 		/// <summary>
 		/// True only when every channel's worker has added its result; stays false while the result
-		/// list is null (before Load); an empty dictionary gives true at once.
+		/// list is null, including when no page data was given; an empty dictionary gives true at once.
 		/// </summary>
 		public bool 진행가능여부	{ get { return 주문수집워커결과들 == null ? false : 입력할송장들.Count == 주문수집워커결과들.Count; } }
 		public event EventHandler 진행가능여부변경;
@@ -53,10 +53,10 @@ namespace Talrafen.WinFormApp
 			{
 				// Anything other than this dictionary type, or an empty one, starts no workers.
 				입력할송장들 = 페이지데이터 as Dictionary<판매처, 송장[]>;
-				주문수집워커결과들 = new List<주문수집워커결과>();
+				if (입력할송장들 != null)
+					주문수집워커결과들 = new List<주문수집워커결과>();
 				if (입력할송장들 == null || 입력할송장들.Count == 0)
 					return;
-
 
 				foreach (KeyValuePair<판매처, 송장[]> 판매처_송장 in 입력할송장들)
 				{

@@ -1,3 +1,4 @@
+using Talrafen.Contracts;
 using Talrafen.Contracts.Entities;
 using Talrafen.Util;
 using System.Collections.Generic;

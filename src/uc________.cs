@@ -1,3 +1,4 @@
+using Talrafen.Contracts;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.OrderBiz;
 using Talrafen.Util;
@@ -390,6 +391,8 @@ namespace Talrafen.WinFormApp
                 }
                 // On error this Tag is null, so show송장번호전송결과 opens nothing for that row.
                 gridRow.Cells["송장번호전송결과"].Tag = 송장번호전송결과목록;
+                // A swapped cell is not redrawn by itself here.
+                dg송장번호전송.InvalidateRow(gridRow.Index);
 
                 if (자동송장번호전송종료 != null && gridRow.DataGridView.Columns.Contains("판매처일련번호"))
                 {

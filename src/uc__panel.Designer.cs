@@ -62,8 +62,9 @@ namespace Talrafen.WinFormApp
             // 
             this.maskedTextBox우편번호.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.maskedTextBox우편번호.Location = new System.Drawing.Point(0, 3);
-            this.maskedTextBox우편번호.Mask = "000-000";
+            this.maskedTextBox우편번호.Mask = "000000";
             this.maskedTextBox우편번호.Name = "maskedTextBox우편번호";
+            this.maskedTextBox우편번호.PromptChar = ' ';
             this.maskedTextBox우편번호.Size = new System.Drawing.Size(58, 23);
             this.maskedTextBox우편번호.TabIndex = 0;
             this.maskedTextBox우편번호.TabStop = false;

@@ -98,6 +98,8 @@ namespace Talrafen.WinFormApp
         }
         #endregion
 
+        private bool 마스크변경중;
+
         /// <summary>
         /// 생성자
         /// </summary>
@@ -114,8 +116,13 @@ namespace Talrafen.WinFormApp
         private void maskedTextBox우편번호_TextChanged(object sender, EventArgs e)
         {
             // The mask is chosen by digit count. For example, "123456" shows as 123-456, while
-            // "12345" stays under the plain six-slot mask with blank prompts.
+            // "12345" stays under the plain six-slot mask with blank prompts. Mono empties the box
+            // whenever Mask is set, so the mask is set only when it changes, and the digits are put
+            // back after it.
+            if (마스크변경중) return;
             var val = maskedTextBox우편번호.Text.Replace("-", "").Trim();
+            if (maskedTextBox우편번호.Mask == (val.Length >= 6 ? "000-000" : "000000")) return;
+            마스크변경중 = true;
             if (val.Length >= 6)
             {
                 maskedTextBox우편번호.Mask = "000-000";
@@ -126,6 +133,8 @@ namespace Talrafen.WinFormApp
                 maskedTextBox우편번호.Mask = "000000";
                 maskedTextBox우편번호.PromptChar = ' ';
             }
+            maskedTextBox우편번호.Text = val;
+            마스크변경중 = false;
         }
 
         #region 주소검색 클릭이벤트

@@ -20,7 +20,8 @@ namespace Talrafen.WinFormApp
         private bool 모두읽음;
 
         /// <summary>
-        /// 키의 설정. 한번도 저장하지 않은 키는 빈 항목 (엑셀엔진은 NPOI) 이다. 바꾼 값은 saveAll 로 저장된다.
+        /// 키의 설정. 한번도 저장하지 않은 키는 빈 항목 (엑셀엔진은 NPOI, 검색 설정 페이지가 켜진 것으로 보이는
+        /// 새탭에서검색, 검색어자동완성, 최근검색어표시는 켜짐) 이다. 바꾼 값은 saveAll 로 저장된다.
         /// </summary>
         public 환경설정 this[string 키]
         {
@@ -44,6 +45,8 @@ namespace Talrafen.WinFormApp
         {
             if (키 == "엑셀엔진")
                 return new 환경설정 { 키 = 키, 문자열값 = 엑셀엔진.NPOI.ToString(), 정수값 = (int)엑셀엔진.NPOI };
+            if (키 == "새탭에서검색" || 키 == "검색어자동완성" || 키 == "최근검색어표시")
+                return new 환경설정 { 키 = 키, 정수값 = 1 };
             return new 환경설정 { 키 = 키 };
         }
 

@@ -5,5 +5,4 @@ cd "$(dirname "$0")/.."
 bash .ci/install.sh
 dotnet build tests/Talrafen.Tests -c Release -nologo
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)
-export MONO_IOMAP=all
 xvfb-run -a mono "$runner" tests/Talrafen.Tests/bin/Release/net48/Talrafen.Tests.dll -noshadow "$@"

@@ -1,6 +1,6 @@
-// Stand-in for the sign-in service: accounts made by sign-up, login that sets the AccessToken cookie, and
-// the company DB create/update that records versions. The usage period always reads as expired (unpaid);
-// only a test's own code may add an account to 결제된아이디.
+// Stand-in for the sign-in service: accounts made by sign-up, sub-users of a company listed in seed.json
+// (managed on the web site, which is not rebuilt), login that sets the AccessToken cookie, and the company
+// DB create/update that records versions. The usage period always reads as expired (unpaid).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,23 +19,42 @@ namespace Talrafen.Server
             public DateTime 가입일시;
         }
 
+        /// <summary>
+        /// 업체의 부사용자: 자기 아이디와 비밀번호로 로그인하면 그 업체의 업체요약과 이 부사용자를 받는다.
+        /// </summary>
+        public class 부사용자계정
+        {
+            public string 업체아이디, 아이디, 비밀번호, 이름;
+            public List<역할> 역할;
+        }
+
         private readonly List<계정> 계정목록 = new List<계정>();
+        private readonly List<부사용자계정> 부사용자목록;
         private readonly Dictionary<string, 계정> 토큰 = new Dictionary<string, 계정>();
 
         // 요청마다 웹API서버가 채우고 읽는다 (메소드가 아니어서 웹으로는 부를 수 없다).
         public string 현재토큰;
         public string 새토큰;
-        // 테스트 코드만 채운다.
-        public readonly HashSet<string> 결제된아이디 = new HashSet<string>();
+
+        public 계정서비스(List<부사용자계정> 부사용자목록)
+        {
+            this.부사용자목록 = 부사용자목록;
+        }
 
         public 계정관리자.로그인정보 login(string 아이디, string 비밀번호)
         {
-            var 계정 = 계정목록.FirstOrDefault(a => a.아이디 == 아이디 && a.비밀번호 == 비밀번호);
+            var 부 = 부사용자목록.FirstOrDefault(u => u.아이디 == 아이디 && u.비밀번호 == 비밀번호);
+            var 계정 = 부 != null ? 계정목록.FirstOrDefault(a => a.아이디 == 부.업체아이디)
+                : 계정목록.FirstOrDefault(a => a.아이디 == 아이디 && a.비밀번호 == 비밀번호);
             if (계정 == null)
                 throw new Exception("아이디 또는 비밀번호가 올바르지 않습니다.");
             새토큰 = Guid.NewGuid().ToString("N");
             토큰[새토큰] = 계정;
-            return new 계정관리자.로그인정보 { 업체요약 = 요약(계정) };
+            return new 계정관리자.로그인정보
+            {
+                업체요약 = 요약(계정),
+                부사용자 = 부 == null ? null : new 부사용자 { 이름 = 부.이름, 역할 = 부.역할 },
+            };
         }
 
         public void insert업체(string 아이디, string 비밀번호, string 이메일, string 업체이름)
@@ -77,7 +96,7 @@ namespace Talrafen.Server
                 DB버전 = 계정.DB버전,
                 DB주소 = 계정.DB버전 == null ? null : "memory://" + 계정.아이디,
                 DB생성필요 = 계정.DB버전 == null,
-                사용만료여부 = !결제된아이디.Contains(계정.아이디),
+                사용만료여부 = true,
                 사용만료일시 = 계정.가입일시,
             };
         }

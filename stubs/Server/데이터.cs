@@ -17,6 +17,7 @@ namespace Talrafen.Server
         public List<사이트택배사> 사이트택배사목록 { get; set; } = new List<사이트택배사>();
         public List<모듈> 모듈목록 { get; set; } = new List<모듈>();
         public List<사입처카테고리> 사입처카테고리목록 { get; set; } = new List<사입처카테고리>();
+        public List<계정서비스.부사용자계정> 부사용자목록 { get; set; } = new List<계정서비스.부사용자계정>();
 
         public List<판매처> 판매처목록 { get; } = new List<판매처>();
         public List<송장> 송장목록 { get; } = new List<송장>();

@@ -30,7 +30,7 @@ namespace Talrafen.Server
         {
             Port = port;
             데이터 = 데이터.load(Path.Combine(Path.GetDirectoryName(typeof(웹API서버).Assembly.Location), "seed.json"));
-            계정 = new 계정서비스();
+            계정 = new 계정서비스(데이터.부사용자목록);
             서비스["계정관리자"] = 계정;
             판매처사이트 = new 판매처사이트(주문파일);
             // 저장소 클래스들은 자기가 구현한 I…저장소 이름으로 불린다.
@@ -53,7 +53,8 @@ namespace Talrafen.Server
                     HttpListenerContext ctx;
                     try { ctx = listener.GetContext(); }
                     catch { break; }
-                    ThreadPool.QueueUserWorkItem(_ => 처리(ctx));
+                    // 연결이 끊기거나 서버가 멈춰 응답을 쓸 수 없게 된 요청은 버린다.
+                    ThreadPool.QueueUserWorkItem(_ => { try { 처리(ctx); } catch { } });
                 }
             }) { IsBackground = true }.Start();
         }

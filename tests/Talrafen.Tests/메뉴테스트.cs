@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
-using Talrafen.Contracts.Entities;
 using Talrafen.WebApiProxy.Security;
 using Talrafen.WinFormApp;
 using Xunit;
@@ -20,13 +20,13 @@ namespace Talrafen.Tests
         }
 
         [Fact]
-        public void The_menu_from_the_modules_opens_a_form_as_an_MDI_child_and_leaves_out_a_special_item_the_user_may_not_use()
+        public void The_menu_from_the_modules_opens_a_form_as_an_MDI_child_and_leaves_out_a_special_item_a_signed_in_sub_user_may_not_use()
         {
-            계정관리자.insert업체("menu", "pw", "menu@mail.example", "상점");
-            var 정보 = 계정관리자.login("menu", "pw");
-            // 주문배송관리 권한만 있는 부사용자: 송장 검색 (ShippingReader) 은 쓸 수 없다.
-            정보.부사용자 = new 부사용자 { 이름 = "직원", 역할 = new List<역할> { new 역할 { 식별자 = "ShippingManager" } } };
-            로컬사용자.set로그인정보("menu", 정보);
+            계정관리자.insert업체("shop", "pw", "shop@mail.example", "상점");
+            // seed.json 의 부사용자 shop-staff 는 주문배송관리 권한만 있다: 송장 검색 (ShippingReader) 은 쓸 수 없다.
+            var 정보 = 계정관리자.login("shop-staff", "staff");
+            Assert.Equal("shop", 정보.업체요약.아이디);
+            로컬사용자.set로그인정보("shop-staff", 정보);
 
             Program.MDI부모 = new MDI부모();
             var 메뉴 = Program.MDI부모.MainMenuStrip.Items.Cast<ToolStripMenuItem>().ToList();
@@ -38,7 +38,30 @@ namespace Talrafen.Tests
             Assert.Contains(도구, t => t.StartsWith("시작페이지"));
             Assert.DoesNotContain(도구, t => t.StartsWith("송장 검색"));
             Assert.Contains(Program.MDI부모.MdiChildren, f => f is frm발송처리);
+            // 내장 브라우저는 로그인 쿠키를 WebApiBaseUrl 에 받는다.
+            var 쿠키들 = (List<KeyValuePair<string, CefSharp.Cookie>>)CefSharp.Cef.GetGlobalCookieManager().GetType()
+                .GetField("쿠키들", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(CefSharp.Cef.GetGlobalCookieManager());
+            Assert.Contains(쿠키들, k => k.Key == 프로그램환경설정.WebApiBaseUrl && k.Value.Name == "AccessToken" && k.Value.Value == new 로컬사용자().AccessToken);
             Program.MDI부모.Dispose();
+            Program.MDI부모 = null;
+        }
+
+        [Fact]
+        public void A_window_activated_from_the_window_list_selects_its_tab()
+        {
+            계정관리자.insert업체("shop", "pw", "shop@mail.example", "상점");
+            로컬사용자.set로그인정보("shop", 계정관리자.login("shop", "pw"));
+            using (var 조작 = new 폼조작())
+            using (Program.MDI부모 = new MDI부모())
+            {
+                Program.MDI부모.Show();
+                var 발송처리 = Program.MDI부모.run폼(typeof(frm발송처리));
+                Program.MDI부모.run폼(typeof(frm판매처관리));
+
+                발송처리.Activate();
+
+                Assert.Same(발송처리, 폼조작.찾기<TabControl>(Program.MDI부모, "customTabControl1").SelectedTab.Tag);
+            }
             Program.MDI부모 = null;
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -155,7 +156,34 @@ namespace Talrafen.Tests
         }
 
         [Fact]
-        public void Editing_an_invoice_saves_the_recipient_and_redraws_its_row()
+        public void The_order_list_draws_the_merged_recipient_of_an_invoice_s_orders()
+        {
+            int a = 송장만들기("홍길동", "010-1111-1111", 판매처1);
+            using (var 주문저장소 = Dependency.Resolve<I주문저장소>())
+                주문저장소.insert주문(new 주문 { 번호 = "O2", 순번 = "1", 송장 = new 송장 { 일련번호 = a }, 판매처 = 판매처1, 일자 = DateTime.Today, 상품 = new 상품 { 이름 = "배" }, 수량 = 1 });
+            using (var f = new Form { Width = 600, Height = 300 })
+            using (var 저장소 = Dependency.Resolve<I송장저장소>())
+            {
+                var 목록 = new uc주문목록 { Dock = DockStyle.Fill, 표시할열 = new[] { 주문목록열.주문번호, 주문목록열.수령자 }, 셀병합여부 = true };
+                f.Controls.Add(목록);
+                f.Show();
+                목록.주문목록 = new 주문목록(저장소.select송장목록By송장일련번호들(new List<int> { a }).Single().주문목록);
+                목록.refresh();
+                var 그리드 = 찾기<DataGridView>(목록, "dg주문목록");
+                그리드.ClearSelection();
+
+                var 블록 = Rectangle.Union(그리드.GetCellDisplayRectangle(그리드.Columns["수령자"].Index, 0, false), 그리드.GetCellDisplayRectangle(그리드.Columns["수령자"].Index, 1, false));
+                using (var 그림 = new Bitmap(그리드.Width, 그리드.Height))
+                {
+                    그리드.DrawToBitmap(그림, new Rectangle(0, 0, 그리드.Width, 그리드.Height));
+                    // 글자가 있으면 블록 안에 검은 점이 있다.
+                    Assert.Contains(Enumerable.Range(블록.Left + 2, 블록.Width - 4).SelectMany(x => Enumerable.Range(블록.Top + 2, 블록.Height - 4).Select(y => 그림.GetPixel(x, y))), c => c.R < 100 && c.G < 100 && c.B < 100);
+                }
+            }
+        }
+
+        [Fact]
+        public void Editing_an_invoice_saves_the_recipient_keeps_its_postal_code_and_redraws_its_row()
         {
             int a = 송장만들기("홍길동", "010-1111-1111", 판매처1);
             목록보이기(a);
@@ -170,6 +198,7 @@ namespace Talrafen.Tests
 
             Assert.Equal("홍길순", 서버송장(a).수령자.이름);
             Assert.Equal("부재시 경비실", 서버송장(a).CS메모);
+            Assert.Equal("12345", 서버송장(a).배송지.우편번호);
             Assert.Equal("홍길순", 셀(0, "수령자"));
         }
 

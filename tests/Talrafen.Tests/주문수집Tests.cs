@@ -61,7 +61,7 @@ namespace Talrafen.Tests
 
         /// <summary>
         /// GSM shop1: 홍길동 G100, G101 (한 주소), 김철수 G102 신규주문, 이영희 G103 취소요청, 박민수 G104 발주확인된 것.
-        /// AUC shop2: A100 신규주문 (프로그램에는 틀린 비밀번호로 등록한다).
+        /// AUC shop2: A100 신규주문 (프로그램에는 틀린 비밀번호로 등록한다). ST11 shop3: S100 신규주문.
         /// </summary>
         static string 주문파일()
         {
@@ -74,7 +74,7 @@ namespace Talrafen.Tests
             File.WriteAllText(경로, "{\"GSM\":[{\"아이디\":\"shop1\",\"비밀번호\":\"pw1\",\"주문목록\":[" + string.Join(",",
                 주문("G100", "홍길동", "신규주문"), 주문("G101", "홍길동", "신규주문"), 주문("G102", "김철수", "신규주문"),
                 주문("G103", "이영희", "취소요청"), 주문("G104", "박민수", "배송대기"))
-                + "]}],\"AUC\":[{\"아이디\":\"shop2\",\"비밀번호\":\"pw2\",\"주문목록\":[" + 주문("A100", "최영수", "신규주문") + "]}]}");
+                + "]}],\"AUC\":[{\"아이디\":\"shop2\",\"비밀번호\":\"pw2\",\"주문목록\":[" + 주문("A100", "최영수", "신규주문") + "]}],\"ST11\":[{\"아이디\":\"shop3\",\"비밀번호\":\"pw3\",\"주문목록\":[" + 주문("S100", "정수진", "신규주문") + "]}]}");
             return 경로;
         }
 
@@ -157,23 +157,25 @@ namespace Talrafen.Tests
         }
 
         [Fact]
-        public void New_orders_are_confirmed_on_the_marketplace_stored_and_listed_in_the_last_collection()
+        public void New_orders_are_confirmed_on_the_marketplace_stored_and_listed_in_the_last_collection_of_every_seller()
         {
             자동판매처등록();
+            using (var 저장소 = Dependency.Resolve<I판매처저장소>())
+                저장소.insert판매처(판매처사이트Tests.판매처("ST11", "shop3", "pw3"));
 
             var 발주확인주문 = 마법사로수집();
 
             Assert.Contains(메세지들, m => m.Contains("shop2로 로그인 실패"));
             var 사이트주문 = 서버.판매처사이트.계정목록["GSM"][0].주문목록;
             Assert.All(사이트주문.Where(o => o.주문번호 != "G103"), o => Assert.Equal("배송대기", o.주문상태));
-            Assert.Equal(new[] { "G100", "G101", "G102", "G104" }, 발주확인주문.Select(o => o.번호).OrderBy(x => x));
-            Assert.Equal(new[] { "G100", "G101", "G102", "G104" }, 서버.데이터.주문목록.Select(o => o.번호).OrderBy(x => x));
+            Assert.Equal(new[] { "G100", "G101", "G102", "G104", "S100" }, 발주확인주문.Select(o => o.번호).OrderBy(x => x));
+            Assert.Equal(new[] { "G100", "G101", "G102", "G104", "S100" }, 서버.데이터.주문목록.Select(o => o.번호).OrderBy(x => x));
 
             using (var 폼 = new frm수집결과확인())
             {
                 폼.Show();
                 Application.DoEvents();
-                Assert.Equal(new[] { "김철수", "박민수", "홍길동" }, 폼.송장목록컨트롤.송장목록.Select(s => s.수령자.이름).OrderBy(x => x));
+                Assert.Equal(new[] { "김철수", "박민수", "정수진", "홍길동" }, 폼.송장목록컨트롤.송장목록.Select(s => s.수령자.이름).OrderBy(x => x));
             }
         }
 

@@ -57,6 +57,17 @@ namespace Talrafen.Tests
         }
 
         [Fact]
+        public void A_new_account_searches_with_the_options_the_search_page_shows()
+        {
+            using (var f = 열기("검색"))
+            {
+                var 설정 = new 프로그램환경설정();
+                foreach (var 키 in new[] { "새탭에서검색", "검색어자동완성", "최근검색어표시", "결과존재건만표시" })
+                    Assert.Equal(폼조작.찾기<CheckBox>(f, "chk" + 키).Checked, 설정[키].정수값 > 0);
+            }
+        }
+
+        [Fact]
         public void Turning_off_search_in_a_new_tab_is_kept()
         {
             var f = 열기("검색");

@@ -202,10 +202,24 @@ namespace Talrafen.Server.저장소
                 .ToArray();
         }
 
+        /// <summary>
+        /// null 이면 마지막 주문수집의 송장들. 한 번의 수집은 판매처(와 주문파일)마다 차수를 하나씩 열므로,
+        /// 가장 늦은 차수부터 거슬러 올라가, 같은 판매처가 다시 나오거나 그 차수보다 10분 넘게 앞선 차수 앞까지가 한 번이다.
+        /// </summary>
         public IEnumerable<송장> select송장목록By주문입력차수일련번호(int? 주문입력차수일련번호)
         {
-            int 차수 = 주문입력차수일련번호 ?? 데이터.주문입력차수목록.Select(c => c.일련번호).DefaultIfEmpty().Max();
-            return 데이터.송장목록.Where(s => s.주문목록.Any(o => o.주문입력차수일련번호 == 차수)).ToList();
+            var 차수들 = new List<주문입력차수>();
+            if (주문입력차수일련번호 != null)
+                차수들.AddRange(데이터.주문입력차수목록.Where(c => c.일련번호 == 주문입력차수일련번호));
+            else
+                foreach (var 차수 in 데이터.주문입력차수목록.OrderByDescending(c => c.일련번호))
+                {
+                    if (차수들.Any(c => c.판매처일련번호 == 차수.판매처일련번호 || c.입력일시 - 차수.입력일시 > TimeSpan.FromMinutes(10)))
+                        break;
+                    차수들.Add(차수);
+                }
+            var 번호들 = 차수들.Select(c => c.일련번호).ToList();
+            return 데이터.송장목록.Where(s => s.주문목록.Any(o => 번호들.Contains(o.주문입력차수일련번호))).ToList();
         }
 
         /// <summary>
