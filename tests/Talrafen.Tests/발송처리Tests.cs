@@ -15,14 +15,14 @@ namespace Talrafen.Tests
     [Collection("Dependency")]
     public class 발송처리Tests : IDisposable
     {
-        readonly Talrafen.Server.웹API서버 서버 = 테스트서버.시작(판매처사이트Tests.주문파일());
+        readonly Talrafen.Server.웹API서버 서버 = 테스트서버.시작(주문수집Tests.주문파일());
         readonly frm발송처리 폼;
         readonly 송장 송장;
 
         public 발송처리Tests()
         {
             using (var 판매처db = Dependency.Resolve<I판매처저장소>())
-                판매처db.insert판매처(판매처사이트Tests.판매처("GSM", "shop1", "pw1"));
+                판매처db.insert판매처(테스트서버.판매처("GSM", "shop1", "pw1"));
             var 판매처 = new 판매처목록().Single();
             송장 = new 송장 { CS상태 = CS상태.정상, 수령자 = new 사람 { 이름 = "홍길동" }, 배송지 = new 주소(), 수령자전화 = new 전화() };
             using (var 송장db = Dependency.Resolve<I송장저장소>())

@@ -1,16 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.Excel;
-using Talrafen.Contracts.OrderBiz;
-using Talrafen.OrderBiz;
-using Talrafen.Util.Excel;
 using Talrafen.WinFormApp;
-using Unity;
 using Xunit;
 
 namespace Talrafen.Tests
@@ -29,7 +24,6 @@ namespace Talrafen.Tests
 
         public 송장목록Tests()
         {
-            Dependency.Container.RegisterType<I묶기관리자, 묶기관리자>().RegisterType<IExcel생성기, 엑셀객체생성기>();
             var 사이트 = new 사이트목록().First(s => s.코드 == "GSM");
             using (var 저장소 = Dependency.Resolve<I판매처저장소>())
             {
@@ -297,7 +291,7 @@ namespace Talrafen.Tests
             });
             uc.엑셀다운();
 
-            var excel = new 엑셀객체생성기().createExcel();
+            var excel = Dependency.Resolve<IExcel생성기>().createExcel();
             excel.open(파일);
             var 표 = excel.ToDataTable();
             excel.close();
@@ -327,42 +321,9 @@ namespace Talrafen.Tests
             Assert.Equal(CS상태.교환, 서버송장(a).주문목록[0].CS상태);
         }
 
-        /// <summary>
-        /// 송장주문복사기 대신: 송장마다 같은 수령자의 새 송장에 주문을 복사한다.
-        /// </summary>
-        class 복사기 : I송장주문복사기
-        {
-            public event Action<int, string> 진행상황갱신;
-            public bool 취소여부 { get; set; }
-            public IEnumerable<송장> copyAndSelect복사송장목록(List<int> 송장일련번호들)
-            {
-                using (var 송장저장소 = Dependency.Resolve<I송장저장소>())
-                using (var 주문저장소 = Dependency.Resolve<I주문저장소>())
-                {
-                    var 새번호들 = new List<int>();
-                    foreach (var 원본 in 송장저장소.select송장목록By송장일련번호들(송장일련번호들))
-                    {
-                        var 주문들 = 원본.주문목록.ToList();
-                        원본.일련번호 = 0;
-                        원본.주문목록 = null;
-                        int 새번호 = 송장저장소.insertOrSelect송장일련번호(원본, true);
-                        foreach (var 주문 in 주문들)
-                        {
-                            주문.송장 = new 송장 { 일련번호 = 새번호 };
-                            주문저장소.insert주문(주문);
-                        }
-                        새번호들.Add(새번호);
-                        진행상황갱신?.Invoke(100, "");
-                    }
-                    return 송장저장소.select송장목록By송장일련번호들(새번호들);
-                }
-            }
-        }
-
         [Fact]
         public void Copying_then_pasting_an_invoice_puts_a_selected_copy_on_top()
         {
-            Dependency.Container.RegisterType<I송장주문복사기, 복사기>();
             int a = 송장만들기("홍길동", "010-1111-1111", 판매처1), b = 송장만들기("김철수", "010-2222-2222", 판매처1);
             목록보이기(a, b);
 

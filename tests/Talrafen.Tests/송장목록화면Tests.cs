@@ -20,7 +20,7 @@ namespace Talrafen.Tests
         public 송장목록화면Tests()
         {
             using (var 판매처db = Dependency.Resolve<I판매처저장소>())
-                판매처db.insert판매처(판매처사이트Tests.판매처("GSM", "shop1", "pw1"));
+                판매처db.insert판매처(테스트서버.판매처("GSM", "shop1", "pw1"));
             var 판매처 = new 판매처목록().Single();
             // 인쇄대기 A, 발송대기 B, 발송완료 C, 취소 D, 반품 E.
             using (var 송장db = Dependency.Resolve<I송장저장소>())

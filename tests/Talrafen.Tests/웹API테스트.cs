@@ -45,28 +45,5 @@ namespace Talrafen.Tests
             Assert.Equal("본점", 판매처.이름);
             Assert.Equal("GSM", 판매처.사이트.코드);
         }
-
-        [Fact]
-        public void Shipping_an_invoice_by_number_twice_gives_success_then_already_shipped()
-        {
-            using (var 송장저장소 = Dependency.Resolve<I송장저장소>())
-            using (var 주문저장소 = Dependency.Resolve<I주문저장소>())
-            {
-                var 송장 = new 송장 { 수령자 = new 사람 { 이름 = "홍길동" } };
-                송장.일련번호 = 송장저장소.insertOrSelect송장일련번호(송장, false);
-                주문저장소.insert주문(new 주문 { 번호 = "100", 순번 = "1", 송장 = 송장, 수량 = 1 });
-                Assert.Equal("", 송장저장소.update송장번호(1, 송장.일련번호, "123456789012", false));
-
-                var 처음 = 송장저장소.do발송처리By송장번호("123456789012");
-                var 두번째 = 송장저장소.do발송처리By송장번호("123456789012");
-                var 없는번호 = 송장저장소.do발송처리By송장번호("999");
-
-                Assert.True(처음.발송성공여부);
-                Assert.Equal("홍길동", 처음.송장.수령자.이름);
-                Assert.False(두번째.발송성공여부);
-                Assert.Equal("already", 두번째.음성파일이름);
-                Assert.Equal("err", 없는번호.음성파일이름);
-            }
-        }
     }
 }

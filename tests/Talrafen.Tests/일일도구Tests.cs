@@ -39,7 +39,7 @@ namespace Talrafen.Tests
                 .RegisterType<수령자이름열추상, 수령자이름열>()
                 .RegisterType<상품명열추상, 상품명열>();
             using (var 저장소 = Dependency.Resolve<I판매처저장소>())
-                저장소.insert판매처(판매처사이트Tests.판매처("GSM", "shop1", "pw1"));
+                저장소.insert판매처(테스트서버.판매처("GSM", "shop1", "pw1"));
             판매처 = new 판매처목록().Single();
         }
 
@@ -213,6 +213,34 @@ namespace Talrafen.Tests
             var 가져온송장 = 읽기(일련번호);
             Assert.Equal("600012345678", 가져온송장.번호);
             Assert.Equal("발송완료", 가져온송장.배송상태);
+        }
+
+        [Fact]
+        public void Sending_all_puts_the_invoice_numbers_of_the_days_shipments_on_the_marketplace()
+        {
+            int 일련번호 = 송장("김철수", "서울 1", "티");
+            using (var 송장db = Dependency.Resolve<I송장저장소>())
+            {
+                송장db.update송장번호(1, 일련번호, "600012345678", false);
+                송장db.do발송처리By송장일련번호(일련번호);
+            }
+            // 사이트에서 발주확인된 주문.
+            var 사이트주문 = new Talrafen.Contracts.SMIE.주문원본 { 주문번호 = "N" + 일련번호, 순번 = "1", 주문상태 = "배송대기" };
+            서버.판매처사이트.계정목록["GSM"] = new List<Talrafen.Server.판매처사이트.계정> { new Talrafen.Server.판매처사이트.계정 { 아이디 = "shop1", 비밀번호 = "pw1", 주문목록 = { 사이트주문 } } };
+
+            var f = 열기(new frm송장번호전송());
+            실행(f, "btn모두전송_Click");
+            var dg = 필드<DataGridView>(필드<uc송장번호전송목록>(f, "uc송장번호전송목록1"), "dg송장번호전송");
+            const string 결과 = "이미발송:0건 / 성공:1건 / 실패:0건";
+            for (int i = 0; i < 200 && !결과.Equals(dg.Rows[0].Cells["송장번호전송결과"].Value); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+
+            Assert.Equal(결과, dg.Rows[0].Cells["송장번호전송결과"].Value);
+            Assert.Equal("배송중", 사이트주문.주문상태);
+            Assert.Equal("600012345678", 사이트주문.송장번호);
         }
     }
 }

@@ -4,9 +4,7 @@ using System.Linq;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.OrderBiz;
-using Talrafen.OrderBiz;
 using Talrafen.WinFormApp;
-using Unity;
 using Xunit;
 
 namespace Talrafen.Tests
@@ -15,16 +13,6 @@ namespace Talrafen.Tests
     public class 주문비즈Tests : IDisposable
     {
         readonly Talrafen.Server.웹API서버 서버 = 테스트서버.시작();
-
-        public 주문비즈Tests()
-        {
-            Dependency.Container
-                .RegisterType<I주문수집기, 주문수집기>()
-                .RegisterType<I송장주문복사기, 송장주문복사기>()
-                .RegisterType<I인쇄파일열속성생성기, 열속성생성기>()
-                .RegisterType<생성일자열추상, 생성일자열>()
-                .RegisterType<상품명열추상, 상품명열>();
-        }
 
         public void Dispose()
         {

@@ -63,7 +63,7 @@ namespace Talrafen.Tests
         /// GSM shop1: 홍길동 G100, G101 (한 주소), 김철수 G102 신규주문, 이영희 G103 취소요청, 박민수 G104 발주확인된 것.
         /// AUC shop2: A100 신규주문 (프로그램에는 틀린 비밀번호로 등록한다).
         /// </summary>
-        static string 주문파일()
+        internal static string 주문파일()
         {
             Func<string, string, string, string> 주문 = (번호, 수령자, 상태) => JsonConvert.SerializeObject(new
             {
@@ -82,8 +82,8 @@ namespace Talrafen.Tests
         {
             using (var 저장소 = Dependency.Resolve<I판매처저장소>())
             {
-                저장소.insert판매처(판매처사이트Tests.판매처("GSM", "shop1", "pw1"));
-                저장소.insert판매처(판매처사이트Tests.판매처("AUC", "shop2", "wrong"));
+                저장소.insert판매처(테스트서버.판매처("GSM", "shop1", "pw1"));
+                저장소.insert판매처(테스트서버.판매처("AUC", "shop2", "wrong"));
             }
         }
 
@@ -199,7 +199,7 @@ namespace Talrafen.Tests
         public void An_order_file_of_a_seller_without_a_connector_is_collected_by_its_column_settings()
         {
             using (var 저장소 = Dependency.Resolve<I판매처저장소>())
-                저장소.insert판매처(판매처사이트Tests.판매처("CPN", "coupang1", "pw"));
+                저장소.insert판매처(테스트서버.판매처("CPN", "coupang1", "pw"));
             var 표 = new DataTable();
             foreach (var 열 in new[] { "결제일", "오더번호", "구매자", "상품명", "수량", "수령자", "수령자휴대폰", "우편번호", "주소1" })
                 표.Columns.Add(열);

@@ -1,5 +1,7 @@
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using Talrafen.Contracts.Entities;
 using Talrafen.Server;
 using Talrafen.WinFormApp;
 using Unity;
@@ -25,6 +27,14 @@ namespace Talrafen.Tests
             DependencySettings.Configure(container);
             Dependency.Container = container;
             return 서버;
+        }
+
+        /// <summary>
+        /// 사이트코드의 사이트에 아이디로 로그인하는, 아직 등록하지 않은 판매처.
+        /// </summary>
+        public static 판매처 판매처(string 사이트코드, string 아이디, string 비밀번호)
+        {
+            return new 판매처 { 이름 = 아이디, 사이트 = new 사이트목록().First(s => s.코드 == 사이트코드), 아이디 = 아이디, 비밀번호 = 비밀번호 };
         }
     }
 }
