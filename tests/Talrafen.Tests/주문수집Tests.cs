@@ -11,9 +11,7 @@ using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.Excel;
 using Talrafen.Contracts.OrderBiz;
-using Talrafen.OrderBiz;
 using Talrafen.WinFormApp;
-using Unity;
 using Xunit;
 
 namespace Talrafen.Tests
@@ -30,7 +28,6 @@ namespace Talrafen.Tests
 
         public 주문수집Tests()
         {
-            Dependency.Container.RegisterType<I주문수집기, 주문수집기>();
             // 떠 있는 메세지창과 오류목록은 닫고, 주문파일 저장창은 [마침]을 누른다.
             자동응답.Tick += (s, e) =>
             {
@@ -63,7 +60,7 @@ namespace Talrafen.Tests
         /// GSM shop1: 홍길동 G100, G101 (한 주소), 김철수 G102 신규주문, 이영희 G103 취소요청, 박민수 G104 발주확인된 것.
         /// AUC shop2: A100 신규주문 (프로그램에는 틀린 비밀번호로 등록한다). ST11 shop3: S100 신규주문.
         /// </summary>
-        static string 주문파일()
+        internal static string 주문파일()
         {
             Func<string, string, string, string> 주문 = (번호, 수령자, 상태) => JsonConvert.SerializeObject(new
             {
@@ -82,8 +79,8 @@ namespace Talrafen.Tests
         {
             using (var 저장소 = Dependency.Resolve<I판매처저장소>())
             {
-                저장소.insert판매처(판매처사이트Tests.판매처("GSM", "shop1", "pw1"));
-                저장소.insert판매처(판매처사이트Tests.판매처("AUC", "shop2", "wrong"));
+                저장소.insert판매처(테스트서버.판매처("GSM", "shop1", "pw1"));
+                저장소.insert판매처(테스트서버.판매처("AUC", "shop2", "wrong"));
             }
         }
 
@@ -161,7 +158,7 @@ namespace Talrafen.Tests
         {
             자동판매처등록();
             using (var 저장소 = Dependency.Resolve<I판매처저장소>())
-                저장소.insert판매처(판매처사이트Tests.판매처("ST11", "shop3", "pw3"));
+                저장소.insert판매처(테스트서버.판매처("ST11", "shop3", "pw3"));
 
             var 발주확인주문 = 마법사로수집();
 
@@ -201,7 +198,7 @@ namespace Talrafen.Tests
         public void An_order_file_of_a_seller_without_a_connector_is_collected_by_its_column_settings()
         {
             using (var 저장소 = Dependency.Resolve<I판매처저장소>())
-                저장소.insert판매처(판매처사이트Tests.판매처("CPN", "coupang1", "pw"));
+                저장소.insert판매처(테스트서버.판매처("CPN", "coupang1", "pw"));
             var 표 = new DataTable();
             foreach (var 열 in new[] { "결제일", "오더번호", "구매자", "상품명", "수량", "수령자", "수령자휴대폰", "우편번호", "주소1" })
                 표.Columns.Add(열);
