@@ -42,9 +42,9 @@ namespace Talrafen.WinFormApp
             신규주문알리미 = new 신규주문알리미();
 
             this.InitializeComponent();
-            // Mono raises no Enter when a child is activated otherwise than by a click in it (the 창
-            // menu's window list), so the tab and the panel's button follow the active child here.
-            this.MdiChildActivate += (s, e) => { if (this.ActiveMdiChild != null) child_Entered(this.ActiveMdiChild, e); };
+            // Mono raises only the child's Activated, not Enter, when the 창 menu's window list
+            // activates it, so the tab and the panel's button follow that as well.
+            this.GetMDIClient().ControlAdded += (s, e) => ((Form)e.Control).Activated += child_Entered;
 
             refresh메뉴아이템();
 

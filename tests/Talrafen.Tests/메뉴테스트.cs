@@ -58,7 +58,9 @@ namespace Talrafen.Tests
                 var 발송처리 = Program.MDI부모.run폼(typeof(frm발송처리));
                 Program.MDI부모.run폼(typeof(frm판매처관리));
 
-                발송처리.Activate();
+                var 창 = (ToolStripMenuItem)Program.MDI부모.MainMenuStrip.MdiWindowListItem;
+                창.ShowDropDown();
+                창.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.EndsWith("발송처리")).PerformClick();
 
                 Assert.Same(발송처리, 폼조작.찾기<TabControl>(Program.MDI부모, "customTabControl1").SelectedTab.Tag);
             }
