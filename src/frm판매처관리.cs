@@ -39,7 +39,7 @@ namespace Talrafen.WinFormApp
 
         private void btn추가_Click(object sender, EventArgs e)
         {
-            // frm판매처수정은 Owner의 MdiParent로 MDI부모를 찾는다.
+            // frm판매처수정은 Owner(MDI 자식이면 그 MdiParent)로 MDI부모를 찾는다.
             using (frm판매처수정 frm = new frm판매처수정(null))
                 frm.ShowDialog(this);
         }
