@@ -39,8 +39,9 @@ namespace Talrafen.Tests
             Assert.DoesNotContain(도구, t => t.StartsWith("송장 검색"));
             Assert.Contains(Program.MDI부모.MdiChildren, f => f is frm발송처리);
             // 내장 브라우저는 로그인 쿠키를 WebApiBaseUrl 에 받는다.
-            var 쿠키들 = (List<KeyValuePair<string, CefSharp.Cookie>>)CefSharp.Cef.GetGlobalCookieManager().GetType()
-                .GetField("쿠키들", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(CefSharp.Cef.GetGlobalCookieManager());
+            var 쿠키관리자 = CefSharp.Cef.GetGlobalCookieManager();
+            var 쿠키들 = (List<KeyValuePair<string, CefSharp.Cookie>>)쿠키관리자.GetType()
+                .GetField("쿠키들", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(쿠키관리자);
             Assert.Contains(쿠키들, k => k.Key == 프로그램환경설정.WebApiBaseUrl && k.Value.Name == "AccessToken" && k.Value.Value == new 로컬사용자().AccessToken);
             Program.MDI부모.Dispose();
             Program.MDI부모 = null;
