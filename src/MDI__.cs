@@ -42,9 +42,10 @@ namespace Talrafen.WinFormApp
             신규주문알리미 = new 신규주문알리미();
 
             this.InitializeComponent();
-            // Mono raises only the child's Activated, not Enter, when the 창 menu's window list
-            // activates it, so the tab and the panel's button follow that as well.
-            this.GetMDIClient().ControlAdded += (s, e) => ((Form)e.Control).Activated += child_Entered;
+            // Mono raises no Enter when the 창 menu's window list activates a child, and Activated
+            // only for a child deactivated since, which a tab click does not do. Every activation
+            // gives the child the focus, so the tab and the panel's button follow its GotFocus as well.
+            this.GetMDIClient().ControlAdded += (s, e) => ((Form)e.Control).GotFocus += child_Entered;
 
             refresh메뉴아이템();
 

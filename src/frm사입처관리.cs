@@ -75,7 +75,8 @@ namespace Talrafen.WinFormApp
 
             using (frm사입처수정 frm = new frm사입처수정(카테고리목록, 기본카테고리))
             {
-                if (frm.ShowDialog(this) != DialogResult.OK)
+                권한체크.권한체크핸들러설정(frm, true);
+                if (!frm.Enabled || frm.ShowDialog(this) != DialogResult.OK)
                     return;
                 저장(저장소 => 저장소.insert사입처(frm.사입처));
             }
@@ -88,7 +89,8 @@ namespace Talrafen.WinFormApp
 
             using (frm사입처수정 frm = new frm사입처수정(카테고리목록, (사입처)list사입처.SelectedItems[0].Tag))
             {
-                if (frm.ShowDialog(this) != DialogResult.OK)
+                권한체크.권한체크핸들러설정(frm, true);
+                if (!frm.Enabled || frm.ShowDialog(this) != DialogResult.OK)
                     return;
                 저장(저장소 => 저장소.update사입처(frm.사입처));
             }

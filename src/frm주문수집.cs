@@ -238,7 +238,8 @@ namespace Talrafen.WinFormApp
             {
                 using (var 마법사 = new frm주문수집마법사(자동판매처들))
                 {
-                    if (마법사.ShowDialog(this) == DialogResult.OK && 마법사.결과목록 != null)
+                    권한체크.권한체크핸들러설정(마법사, true);
+                    if (마법사.Enabled && 마법사.ShowDialog(this) == DialogResult.OK && 마법사.결과목록 != null)
                         주문수집워커결과들.AddRange(마법사.결과목록);
                 }
             }

@@ -451,7 +451,8 @@ namespace Talrafen.WinFormApp
             {
                 frm.송장 = 선택[0].송장;
                 frm.선택주문목록 = 선택;
-                if (frm.ShowDialog(FindForm()) != DialogResult.OK) return;
+                권한체크.권한체크핸들러설정(frm, true);
+                if (!frm.Enabled || frm.ShowDialog(FindForm()) != DialogResult.OK) return;
                 if (교환입력완료 != null && frm.교환입력결과 != null) 교환입력완료(frm.교환입력결과);
             }
             if (주문목록Changed != null) 주문목록Changed(this, new EventArgs());

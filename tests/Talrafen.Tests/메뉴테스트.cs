@@ -16,6 +16,8 @@ namespace Talrafen.Tests
 
         public void Dispose()
         {
+            // 다른 테스트는 부사용자가 아닌 업체로 로그인한 채 돈다.
+            로컬사용자.set로그인정보("shop", 계정관리자.login("shop", "pw"));
             서버.중지();
         }
 
@@ -38,6 +40,15 @@ namespace Talrafen.Tests
             Assert.Contains(도구, t => t.StartsWith("시작페이지"));
             Assert.DoesNotContain(도구, t => t.StartsWith("송장 검색"));
             Assert.Contains(Program.MDI부모.MdiChildren, f => f is frm발송처리);
+            // 사입처 추가 창은 사입처조회 권한이 있어야 뜬다.
+            using (var 조작 = new 폼조작())
+            using (var 사입처관리 = new frm사입처관리())
+            {
+                사입처관리.Show();
+                조작.열리면<frm사입처수정>(d => d.Close());
+                폼조작.찾기<ToolStrip>(사입처관리, "toolStrip1").Items["btn추가"].PerformClick();
+                Assert.Contains(조작.메시지들, m => m.Contains("[사입처조회]"));
+            }
             // 내장 브라우저는 로그인 쿠키를 WebApiBaseUrl 에 받는다.
             var 쿠키관리자 = CefSharp.Cef.GetGlobalCookieManager();
             var 쿠키들 = (List<KeyValuePair<string, CefSharp.Cookie>>)쿠키관리자.GetType()
@@ -58,12 +69,17 @@ namespace Talrafen.Tests
                 Program.MDI부모.Show();
                 var 발송처리 = Program.MDI부모.run폼(typeof(frm발송처리));
                 Program.MDI부모.run폼(typeof(frm판매처관리));
+                // 탭을 누르면 초점이 탭 띠에 남는다.
+                var 탭 = 폼조작.찾기<TabControl>(Program.MDI부모, "customTabControl1");
+                탭.Focus();
+                탭.SelectedIndex = 0;
+                탭.SelectedIndex = 1;
 
                 var 창 = (ToolStripMenuItem)Program.MDI부모.MainMenuStrip.MdiWindowListItem;
                 창.ShowDropDown();
                 창.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.EndsWith("발송처리")).PerformClick();
 
-                Assert.Same(발송처리, 폼조작.찾기<TabControl>(Program.MDI부모, "customTabControl1").SelectedTab.Tag);
+                Assert.Same(발송처리, 탭.SelectedTab.Tag);
             }
             Program.MDI부모 = null;
         }
