@@ -14,7 +14,7 @@ namespace Talrafen.WinFormApp
         protected override void OnDoWork(DoWorkEventArgs e)
         {
             // Captured here because DoWork runs on a pool thread; Abort needs this reference and
-            // does nothing before it is set.
+            // does nothing before it is set or after the run has ended and cleared it.
             workerThread = Thread.CurrentThread;
             try
             {
@@ -27,6 +27,10 @@ namespace Talrafen.WinFormApp
                 // Without ResetAbort the abort is re-raised at the end of the catch block and ends
                 // the pool thread.
                 Thread.ResetAbort(); //Prevents ThreadAbortException propagation
+            }
+            finally
+            {
+                workerThread = null;
             }
         }
 
