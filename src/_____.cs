@@ -78,8 +78,8 @@ namespace Talrafen.WinFormApp
                 return true;
 
             // Case-insensitive match under the current culture; roles with blank identifiers never
-            // match.
-            return 부사용자.역할.Any(r => !string.IsNullOrWhiteSpace(r.식별자) && r.식별자.Equals(role, StringComparison.CurrentCultureIgnoreCase));
+            // match. A login that is neither master nor sub-user has no roles.
+            return 부사용자 != null && 부사용자.역할.Any(r => !string.IsNullOrWhiteSpace(r.식별자) && r.식별자.Equals(role, StringComparison.CurrentCultureIgnoreCase));
         }
 
         public bool IsInRole(IEnumerable<역할> roles)
@@ -89,7 +89,7 @@ namespace Talrafen.WinFormApp
 
             var strRoles = roles.Select(r => r.식별자);
             // Unlike the string overload, this match is case-sensitive.
-            return 부사용자.역할.Any(r => strRoles.Contains(r.식별자));
+            return 부사용자 != null && 부사용자.역할.Any(r => strRoles.Contains(r.식별자));
         }
 
         public bool IsMasterLogin
