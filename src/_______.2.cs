@@ -36,9 +36,9 @@ namespace Talrafen.WinFormApp
 
             try
             {
-                // Only a thrown exception leads to the script path. A valid name that matches no
-                // type leaves 폼클래스 null with the form click handler attached.
-                폼클래스 = Type.GetType("Talrafen.WinFormApp." + 모듈.윈폼스크립트);
+                // Only a thrown exception leads to the script path. The lookup throws for text that
+                // names no type of this assembly, such as script code.
+                폼클래스 = Type.GetType("Talrafen.WinFormApp." + 모듈.윈폼스크립트, true);
                 this.Click += new EventHandler(일반메뉴아이템_Click);
             }
             catch

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Talrafen.Contracts.Entities;
 using Talrafen.WebApiProxy.Security;
 using Talrafen.WinFormApp;
 using Xunit;
@@ -56,6 +57,21 @@ namespace Talrafen.Tests
             Assert.Contains(쿠키들, k => k.Key == 프로그램환경설정.WebApiBaseUrl && k.Value.Name == "AccessToken" && k.Value.Value == new 로컬사용자().AccessToken);
             Program.MDI부모.Dispose();
             Program.MDI부모 = null;
+        }
+
+        [Fact]
+        public void A_module_whose_윈폼스크립트_is_script_code_runs_the_script_when_its_item_is_clicked()
+        {
+            계정관리자.insert업체("shop", "pw", "shop@mail.example", "상점");
+            var 스크립트 = "public class 기반 { public static void Main() { System.Windows.Forms.MessageBox.Show(\"스크립트 실행\"); } } public class Main : 기반 { }";
+            var 메뉴 = new 윈폼메뉴아이템생성기().create메뉴아이템들(new[] {
+                new 모듈 { 이름 = "도구" }, new 모듈 { 이름 = "인사", 상위메뉴 = "도구", 윈폼스크립트 = 스크립트 } });
+
+            using (var 조작 = new 폼조작())
+            {
+                ((ToolStripMenuItem)메뉴.Single()).DropDownItems[0].PerformClick();
+                Assert.Contains("스크립트 실행", 조작.메시지들);
+            }
         }
 
         [Fact]
