@@ -70,15 +70,16 @@ namespace Talrafen.WinFormApp
                             if (dr == DialogResult.No)
                             {
                                 웹페이지열기.일반웹페이지열기(프로그램환경설정.HomepageUrl + "/Download");
-                                // The return skips the upgrade after exit is requested.
-                                Application.Exit(); return;
+                                // The return skips the upgrade after exit is requested; Cancel tells the
+                                // completion handler that nothing was updated.
+                                e.Cancel = true; Application.Exit(); return;
                             }
                         }
                         else
                         {
                             DialogResult dr = MessageBox.Show("현재 구버전의 셀로를 실행하고 계십니다.\r\nwww.shopapp.example 에서 최신 버전을 설치하신 후 다시 접속해 주십시오.\r\n프로그램이 종료됩니다.\r\n", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             웹페이지열기.일반웹페이지열기(프로그램환경설정.HomepageUrl + "/Download");
-                            Application.Exit(); return;
+                            e.Cancel = true; Application.Exit(); return;
                         }
                     }
                 }
@@ -97,6 +98,10 @@ namespace Talrafen.WinFormApp
                 // The full exception is logged, while the user sees only a short message.
                 logger.log(this.Text, String.Format("업데이트 실패\r\n{0}", e.Error));
                 MessageBox.Show("DB 업데이트에 실패했습니다.", "오류");
+                this.DialogResult = DialogResult.Cancel;
+            }
+            else if (e.Cancelled)
+            {
                 this.DialogResult = DialogResult.Cancel;
             }
             else
