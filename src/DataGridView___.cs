@@ -28,9 +28,9 @@ namespace Talrafen.WinFormApp {
         /// latest merge.
         /// </summary>
         public void 병합(IEnumerable<DataGridViewCell> cells) {
-            HashSet<DataGridViewCell> cell병합 = new HashSet<DataGridViewCell>(cells);
+            HashSet<DataGridViewCell> cell병합 = new HashSet<DataGridViewCell>();
 
-            foreach (DataGridViewCell cell in cell병합) {
+            foreach (DataGridViewCell cell in cells) {
                 DataGridViewRow row = cell.OwningRow;
                 if (각행별셀병합목록.ContainsKey(row)) {
                     분리(cell);
@@ -38,6 +38,8 @@ namespace Talrafen.WinFormApp {
                 else {
                     각행별셀병합목록.Add(row, new List<HashSet<DataGridViewCell>>());
                 }
+                // 이전 병합에서 떼어낸 뒤에 넣어야, 같은 행의 다음 셀을 떼어낼 때 이 병합이 건드려지지 않는다.
+                cell병합.Add(cell);
 
                 List<HashSet<DataGridViewCell>> _list = 각행별셀병합목록[row];
                 _list.Add(cell병합);
