@@ -157,6 +157,8 @@ namespace Talrafen.WinFormApp
 
             // Blocks until the dialog closes, with the hosting form as owner.
             frm주소찾기.ShowDialog(FindForm());
+            // 주소를 고르지 않고 닫은 창도 버린다.
+            if (frm주소찾기 != null) { frm주소찾기.Dispose(); frm주소찾기 = null; }
         }
         #endregion
 
@@ -181,8 +183,9 @@ namespace Talrafen.WinFormApp
                         string 우편번호 = 주소정보["우편번호"] as string;
                         string 주소 = 주소정보["주소"] as string;
 
-                        // On an empty code or address, the dialog stays open for another pick.
-                        if (!string.IsNullOrEmpty(우편번호) && !string.IsNullOrEmpty(주소))
+                        // On an empty code or address, the dialog stays open for another pick. A pick
+                        // posted before an earlier one closed the dialog is ignored.
+                        if (frm주소찾기 != null && !string.IsNullOrEmpty(우편번호) && !string.IsNullOrEmpty(주소))
                         {
                             // Dashes are removed so the mask is chosen again from the digits
                             // alone.
