@@ -43,7 +43,7 @@ namespace Talrafen.WinFormApp
 
         /// <summary>
         /// Returns null when the bytes are neither an icon nor an image GDI+ can read. Both paths
-        /// give a 16x16 icon.
+        /// give an iconSize x iconSize icon (an icon file's nearest size).
         /// </summary>
         public static Icon TryGetIcon(byte[] iconBytes, int iconSize)
         {
@@ -54,7 +54,7 @@ namespace Talrafen.WinFormApp
             {
                 try
                 {
-                    icon = new Icon(ms, new Size(16, 16));
+                    icon = new Icon(ms, new Size(iconSize, iconSize));
                 }
                 catch
                 {
@@ -68,7 +68,7 @@ namespace Talrafen.WinFormApp
 
                         using (var img = (Bitmap)Image.FromStream(ms))
                         {
-                            icon = img.CreateIcon(16);
+                            icon = img.CreateIcon(iconSize);
                         }
                     }
                     catch { }
