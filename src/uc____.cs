@@ -43,7 +43,7 @@ namespace Talrafen.WinFormApp
             {
                 Color color = BackColor;
                 Control control = Parent;
-                while (control != null)
+                if (control != null)
                 {
                     color = control.BackColor;
                     control = control.Parent;
@@ -113,8 +113,9 @@ namespace Talrafen.WinFormApp
 
                     this.Disposed += new EventHandler(uc웹컨트롤_Disposed);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    logger.log(this.Name, String.Format("브라우저 생성 실패\r\n{0}", ex));
                 }
             }
         }
