@@ -19,8 +19,8 @@ namespace Talrafen.WinFormApp
 
         private IEnumerable<판매처> 수집대상판매처들;
         private List<판매처> 수집미완료판매처들;
-        private List<ISMIE> SMIE들;
-        private Dictionary<주문, 주문원본> dic신규주문목록;
+        private List<ISMIE> SMIE들 = new List<ISMIE>();
+        private Dictionary<주문, 주문원본> dic신규주문목록 = new Dictionary<주문, 주문원본>();
         
         #region I마법사페이지 멤버
         public string 페이지제목 { get { return "신규주문 검색"; } }
@@ -54,8 +54,8 @@ namespace Talrafen.WinFormApp
         }
 
         /// <summary>
-        /// True once every worker has finished (the last one nulls the list), or when collection
-        /// never started because there were no target sellers.
+        /// True once every worker's completion has run (the last one nulls the list), or when
+        /// collection never started because there were no target sellers.
         /// </summary>
         public bool 진행가능여부 { get { return 수집미완료판매처들 == null; } }
         #endregion
@@ -82,10 +82,11 @@ namespace Talrafen.WinFormApp
 
         private void 신규주문수집()
         {
-            // With no targets, no worker starts and the list stays null, so the page can proceed.
-            if (수집대상판매처들 == null) return;
+            // With no targets, none or an empty list, no worker starts and the list stays null, so
+            // the page can proceed.
+            if (수집대상판매처들 == null || 수집대상판매처들.Count() == 0) return;
             
-            // Copied so that workers remove from this list and not from the page data passed in.
+            // Copied so that completions remove from this list and not from the page data passed in.
             수집미완료판매처들 = 수집대상판매처들.ToList();
             SMIE들 = new List<ISMIE>();
             uc신규주문목록.주문목록 = new 주문목록();
@@ -195,20 +196,6 @@ namespace Talrafen.WinFormApp
                 e.Result = ex;
                 return;
             }
-            finally
-            {
-                // Runs on success and on failure, so every seller is always removed; removing the
-                // last one sets the list to null, which is what 진행가능여부 reads.
-                lock (수집미완료판매처들)
-                {
-                    수집미완료판매처들.Remove(판);
-
-                    if (수집미완료판매처들.Count == 0)
-                    {
-                        수집미완료판매처들 = null;
-                    }
-                }
-            }
         }
 
         void worker신규주문체크_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -222,6 +209,15 @@ namespace Talrafen.WinFormApp
         /// </summary>
         void worker신규주문체크_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Runs once per seller, on success and on failure, and takes one seller off the list;
+            // the last one sets it to null, which is what 진행가능여부 reads. Done here on the UI
+            // thread and not in DoWork, so the list empties only after every seller's orders are listed.
+            수집미완료판매처들.RemoveAt(0);
+            if (수집미완료판매처들.Count == 0)
+            {
+                수집미완료판매처들 = null;
+            }
+
             if (e.Result is Exception)
             {
                 MessageBox.Show(((Exception)e.Result).Message, "신규주문 수집 중 오류", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -252,8 +248,8 @@ namespace Talrafen.WinFormApp
 
             화면갱신();
 
-            // Only a completion that finds every seller finished raises the end and can-proceed
-            // events.
+            // Only the last seller's completion, which nulled the list above, raises the end and
+            // can-proceed events.
             if (수집미완료판매처들 == null)
             {
                 if (작업종료 != null) 작업종료(this, new EventArgs());

@@ -165,18 +165,6 @@ namespace Talrafen.WinFormApp
                     오류 = cc
                 };
             }
-            finally
-            {
-                // Workers for different channels finish concurrently and share this list. Each
-                // removes only its own channel. The last one to finish sets the field to null,
-                // which is the "all done" signal that 진행가능여부 reads.
-                lock (발주확인미완료SMIE들)
-                {
-                    발주확인미완료SMIE들.Remove(SMIE);
-                    if (발주확인미완료SMIE들.Count == 0)
-                        발주확인미완료SMIE들 = null;
-                }
-            }
         }
         void worker신규주문발주확인_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
@@ -184,13 +172,21 @@ namespace Talrafen.WinFormApp
         private void worker신규주문발주확인_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             var 결과 = (발주확인처리결과)e.Result;
+
+            // Each completion removes only its own channel, here on the UI thread and not in
+            // DoWork, so the last completion to run sets the field to null, which is the "all done"
+            // signal that 진행가능여부 reads.
+            발주확인미완료SMIE들.Remove(결과.SMIE);
+            if (발주확인미완료SMIE들.Count == 0)
+                발주확인미완료SMIE들 = null;
+
             string 발주확인결과 = getHtml발주확인결과(결과);
             view발주확인로그.append(발주확인결과);
 
             화면갱신();
 
-            // This handler runs on the UI thread after DoWork's finally block, so this worker's
-            // channel has already been removed. Null here means every channel has finished.
+            // This worker's channel has been removed above. Null here means every channel's
+            // completion has run.
             if (발주확인미완료SMIE들 == null)
             {
                 if (작업종료 != null)
@@ -220,7 +216,7 @@ namespace Talrafen.WinFormApp
             }
 
             StringBuilder html = new StringBuilder();
-            html.AppendFormat("<div style='color:{0};'>{1} [<b>{2}</b> ({3}:{4})] {5}</div>",
+            html.AppendFormat("<div style='color:{0};'>{1} [<b>{2}</b> ({3}:{4})] {5} ({6})</div>",
                 문구글씨색, webtxt.get이미지태그(상태이미지), 결과.SMIE.판매처.이름, 결과.SMIE.판매처.사이트.이름, 결과.SMIE.판매처.아이디, 문구, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
             );
 

@@ -185,9 +185,16 @@ namespace Talrafen.WinFormApp
                 {
                     IExcel생성기 엑셀생성기 = Dependency.Resolve<IExcel생성기>();
                     IExcel 엑셀 = 엑셀생성기.createExcel();
-                    엑셀.open(발주서다운로드경로, 1, smie.발주서제목행);
-                    DataTable 수집데이터 = 엑셀.ToDataTable();
-                    엑셀.close();
+                    DataTable 수집데이터;
+                    try
+                    {
+                        엑셀.open(발주서다운로드경로, 1, smie.발주서제목행);
+                        수집데이터 = 엑셀.ToDataTable();
+                    }
+                    finally
+                    {
+                        엑셀.close();
+                    }
                     if (수집데이터 != null)
                     {
                         I주문데이터변환기 변환기 = Dependency.Resolve<I주문데이터변환기>();
@@ -203,23 +210,9 @@ namespace Talrafen.WinFormApp
             catch (Exception ex)
             {
                 // The exception is handed over as the result instead of being rethrown. The
-                // finally block still removes the account, and the completion handler tells
-                // failure from success by the result's type.
+                // completion handler still removes an account, and it tells failure from success
+                // by the result's type.
                 e.Result = ex;
-            }
-            finally
-            {
-                // Workers finish on pool threads at the same time, so removal is locked. The last
-                // account removed sets the list to null, and that null is what 진행가능여부 reads as
-                // "collection finished".
-                lock(this.수집미완료SMIEs)
-                {
-                    this.수집미완료SMIEs.Remove(smie);
-                    if (this.수집미완료SMIEs.Count == 0)
-                    {
-                        this.수집미완료SMIEs = null;
-                    }
-                }
             }
         }
 
@@ -230,6 +223,15 @@ namespace Talrafen.WinFormApp
 
         private void worker발주확인주문체크_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Runs on the UI thread once per account and takes one account off the list. The last
+            // one sets the list to null, and that null is what 진행가능여부 reads as "collection
+            // finished"; done here and not in DoWork, so it comes after every account's orders are listed.
+            this.수집미완료SMIEs.RemoveAt(0);
+            if (this.수집미완료SMIEs.Count == 0)
+            {
+                this.수집미완료SMIEs = null;
+            }
+
             if (e.Result is Exception)
             {
                 MessageBox.Show(((Exception)e.Result).Message, "발주확인주문 수집 중 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -270,8 +272,8 @@ namespace Talrafen.WinFormApp
                 }
             }
             this.화면갱신();
-            // Runs on the UI thread. The end and can-proceed events are raised only when a
-            // completion sees that every account's DoWork has already cleared the pending list.
+            // Runs on the UI thread. The end and can-proceed events are raised only by the last
+            // account's completion, which cleared the pending list above.
             if (this.수집미완료SMIEs == null)
             {
                 if (this.작업종료 != null) this.작업종료(this, new EventArgs());

@@ -236,7 +236,7 @@ namespace Talrafen.WinFormApp
 			}
 
 			StringBuilder sb = new StringBuilder();
-			sb.AppendFormat("<div style='color:{0};'>{1} [<b>{2}</b> ({3}:{4})] {5}</div>"
+			sb.AppendFormat("<div style='color:{0};'>{1} [<b>{2}</b> ({3}:{4})] {5} ({6})</div>"
 				, 색, 이미지.get이미지태그(), 결과.판매처.이름, 결과.판매처.사이트.이름, 결과.판매처.아이디, 메시지
 				, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 

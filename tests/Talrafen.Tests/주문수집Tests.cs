@@ -177,6 +177,57 @@ namespace Talrafen.Tests
         }
 
         [Fact]
+        public void With_no_seller_the_wizard_goes_through_to_finish_with_nothing_collected()
+        {
+            using (var 폼 = new frm주문수집마법사(new 판매처목록()))
+            {
+                폼.Show();
+                var 마법사 = 폼.Controls.OfType<uc마법사>().Single();
+                다음(마법사);
+                다음(마법사);
+                다음(마법사);
+                다음(마법사, "btn마침");
+                Assert.Equal(DialogResult.OK, 폼.DialogResult);
+                Assert.Empty(폼.결과목록);
+            }
+        }
+
+        [Fact]
+        public void Each_search_page_ends_once_with_the_orders_of_every_seller_listed()
+        {
+            using (var 저장소 = Dependency.Resolve<I판매처저장소>())
+            {
+                저장소.insert판매처(테스트서버.판매처("GSM", "shop1", "pw1"));
+                저장소.insert판매처(테스트서버.판매처("ST11", "shop3", "pw3"));
+            }
+            var 끝날때목록 = new List<string>();
+            using (var 폼 = new frm주문수집마법사(new 판매처목록()))
+            {
+                var 마법사 = 폼.Controls.OfType<uc마법사>().Single();
+                var 페이지들 = 필드<List<I마법사페이지>>(마법사, "_페이지목록");
+                페이지들[0].작업종료 += (s, e) => 끝날때목록.Add("신규 " + 필드<uc주문목록>(페이지들[0], "uc신규주문목록").주문목록.Count);
+                페이지들[2].작업종료 += (s, e) => 끝날때목록.Add("발주확인 " + 필드<uc주문목록>(페이지들[2], "uc발주확인주문목록").주문목록.Count);
+                var btn다음 = 필드<Button>(마법사, "btn다음");
+
+                // 두 판매처의 작업이 모두 끝난 뒤에야 이 스레드가 완료 처리를 돌린다.
+                폼.Show();
+                Thread.Sleep(4000);
+                기다림(() => btn다음.Enabled);
+                모두체크(필드<uc주문목록>(페이지들[0], "uc신규주문목록"));
+                다음(마법사);
+                기다림(() => btn다음.Enabled);
+                btn다음.PerformClick();
+                Thread.Sleep(4000);
+                기다림(() => btn다음.Enabled);
+                모두체크(필드<uc주문목록>(페이지들[2], "uc발주확인주문목록"));
+                다음(마법사);
+                다음(마법사, "btn마침");
+            }
+
+            Assert.Equal(new[] { "신규 4", "발주확인 5" }, 끝날때목록);
+        }
+
+        [Fact]
         public void An_order_already_collected_shows_as_such_and_is_not_stored_twice()
         {
             자동판매처등록();
