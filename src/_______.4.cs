@@ -13,7 +13,8 @@ namespace Talrafen.WinFormApp
     public class 신규주문알리미
     {
         private SMIETimer timer;
-        private Dictionary<판매처, Contracts.SMIE.ISMIE> 자동판매처목록;
+        private readonly object 잠금 = new object();
+        private Dictionary<판매처, Contracts.SMIE.ISMIE> 자동판매처목록 = new Dictionary<판매처, ISMIE>();
 
         public delegate void 전체판매처요약현황갱신EventHandler(object sender, 전체판매처요약현황갱신EventArgs e);
         public delegate void 판매처요약현황갱신EventHandler(object sender, 판매처요약현황갱신EventArgs e);
@@ -26,7 +27,10 @@ namespace Talrafen.WinFormApp
             set
             {
                 _정보갱신초단위주기 = value;
-                setTimer(value);
+                lock (잠금)
+                {
+                    setTimer(value);
+                }
             }
             get
             {
@@ -39,15 +43,14 @@ namespace Talrafen.WinFormApp
         {
             setTimer(_정보갱신초단위주기);
             // Channel logins run off the constructor thread; until the list is built, a timer tick
-            // reads a null list and throws inside the Elapsed handler.
+            // reads the empty list.
             Task.Factory.StartNew(() => 자동판매처목록새로고침());
         }
 
         public void 새로고침()
         {
-            // Locks on the timer instance, but setTimer replaces it, so later calls lock a
-            // different object.
-            lock (timer)
+            // Waits for a channel list being built, so the first refresh reads it whole.
+            lock (잠금)
             {
                 setTimer(0);
             }
@@ -57,9 +60,9 @@ namespace Talrafen.WinFormApp
         {
             try
             {
-                lock (timer)
+                lock (잠금)
                 {
-                    자동판매처목록 = new Dictionary<판매처, ISMIE>();
+                    var 새목록 = new Dictionary<판매처, ISMIE>();
 
                     using (var repo = Dependency.Resolve<I판매처저장소>())
                     {
@@ -79,10 +82,12 @@ namespace Talrafen.WinFormApp
 
                                 // A channel whose login failed is still listed with a null value,
                                 // so it gets zero figures instead of disappearing.
-                                자동판매처목록.Add(판매처, smieObj);
+                                새목록.Add(판매처, smieObj);
                             }
                         }
                     }
+                    // Swapped in whole, so a tick meanwhile reads the old list and not one being filled.
+                    자동판매처목록 = 새목록;
                 }
             }
             catch { }
@@ -166,7 +171,10 @@ namespace Talrafen.WinFormApp
             }
             catch { }
 
-            setTimer(_정보갱신초단위주기);
+            lock (잠금)
+            {
+                setTimer(_정보갱신초단위주기);
+            }
         }
     }
 
