@@ -154,6 +154,13 @@ namespace Talrafen.WinFormApp
                 선택가능버튼목록[frmName].Font = new Font(선택가능버튼목록[frmName].Font, FontStyle.Regular);
                 선택가능버튼목록[frmName].ForeColor = Color.Black;
             }
+
+            // 버튼강조 highlights both copies of the cancel check, so both are reset.
+            if (frmName == "frm취소주문체크")
+            {
+                btn취소주문체크2.BackColor = Color.Transparent;
+                btn취소주문체크2.Font = new Font(btn취소주문체크2.Font, FontStyle.Regular);
+            }
         }
         #endregion
 
