@@ -276,6 +276,42 @@ namespace Talrafen.Tests
         }
 
         [Fact]
+        public void Re_reading_over_a_thousand_selected_invoices_keeps_the_later_batch_and_drops_only_a_deleted_invoice()
+        {
+            // 1001장은 서버에 바로 넣는다 (웹API로는 오래 걸린다).
+            var 송장db = new Talrafen.Server.저장소.송장저장소(서버.데이터);
+            var 주문db = new Talrafen.Server.저장소.주문저장소(서버.데이터);
+            var 택배사 = new 택배사목록()[0];
+            var 일련번호들 = Enumerable.Range(0, 1001).Select(i =>
+            {
+                int 일련번호 = 송장db.insertOrSelect송장일련번호(new 송장 { 수령자 = new 사람 { 이름 = "수령자" + i }, 수령자전화 = new 전화(), 배송지 = new 주소(), 택배사 = 택배사 }, true);
+                주문db.insert주문(new 주문 { 번호 = "O" + 일련번호, 순번 = "1", 송장 = new 송장 { 일련번호 = 일련번호 }, 판매처 = 판매처1, 일자 = DateTime.Today,
+                    상품 = new 상품 { 이름 = "사과" }, 선택사항 = new 선택사항(), 추가구성 = new 추가구성(), 주문자 = new 사람(), 주문자전화 = new 전화(), 수량 = 1 });
+                return 일련번호;
+            }).ToArray();
+            목록보이기(일련번호들);
+            // Mono 는 SelectAll 에서 행마다 SelectionChanged 를 내므로, 프로그램이 스스로 행을 고를 때처럼 그동안은 무시하게 한다.
+            var 새로고침중 = typeof(uc송장목록).GetField("isRefreshing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            새로고침중.SetValue(uc, true);
+            uc.모두선택();
+            새로고침중.SetValue(uc, false);
+            using (var 저장소 = Dependency.Resolve<I송장저장소>())
+            {
+                저장소.delete송장목록(new List<int> { 일련번호들[0] });
+                저장소.update송장CS상태(new List<int> { 일련번호들[1], 일련번호들[1000] }, CS상태.취소);
+            }
+
+            uc.refresh선택송장();
+
+            Assert.Equal(1000, dg.Rows.Count);
+            Assert.Equal(일련번호들.Skip(1), uc.송장목록.Select(s => s.일련번호).OrderBy(n => n));
+            Assert.Equal("수령자1", 셀(0, "수령자"));
+            Assert.Equal("취소", 셀(0, "CS상태"));
+            Assert.Equal("수령자1000", 셀(999, "수령자"));
+            Assert.Equal("취소", 셀(999, "CS상태"));
+        }
+
+        [Fact]
         public void Bundling_two_invoices_of_one_recipient_leaves_one_invoice_with_both_orders_and_delete_removes_it()
         {
             int a = 송장만들기("홍길동", "010-1111-1111", 판매처1), b = 송장만들기("홍길동", "010-1111-1111", 판매처2),
