@@ -159,6 +159,8 @@ namespace Talrafen.WinFormApp
                 this.radio상하분할로보기.Checked = 보기형식 == 송장목록보기형식.상하분할로보기;
                 this.radio좌우분할로보기.Checked = 보기형식 == 송장목록보기형식.좌우분할로보기;
                 this.radio주문단위로보기.Checked = 보기형식 == 송장목록보기형식.주문단위로보기;
+                // The order-unit view locks 주문목록표시, as set환경설정from컨트롤값 does on a user's choice.
+                this.chk주문목록표시.Enabled = 보기형식 != 송장목록보기형식.주문단위로보기;
 
                 // .Value cannot be null here: the empty-selection return above guarantees the loop
                 // ran at least once.

@@ -98,6 +98,26 @@ namespace Talrafen.Tests
         }
 
         [Fact]
+        public void The_order_list_option_locked_by_the_order_unit_layout_is_free_again_for_a_split_list()
+        {
+            using (var f = 열기("일반"))
+            {
+                목록보기탭(f);
+                var 주문목록표시 = 폼조작.찾기<CheckBox>(f, "chk주문목록표시");
+                폼조작.찾기<RadioButton>(f, "radio주문단위로보기").Checked = true;
+                Assert.False(주문목록표시.Enabled);
+
+                var 트리 = 폼조작.찾기<TreeView>(f, "treeView송장목록들");
+                트리.SelectedNode = 트리.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "발송대기목록");
+                Assert.True(폼조작.찾기<RadioButton>(f, "radio상하분할로보기").Checked);
+                Assert.True(주문목록표시.Enabled);
+
+                트리.SelectedNode = 트리.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "인쇄대기목록");
+                Assert.False(주문목록표시.Enabled);
+            }
+        }
+
+        [Fact]
         public void The_new_order_alert_and_the_male_voice_are_kept()
         {
             var f = 열기("소리");
