@@ -46,6 +46,9 @@ namespace Talrafen.WinFormApp
         public uc인쇄파일묶음개행설정()
         {
             this.InitializeComponent();
+            // The designer checks the default option before CheckedChanged is attached, so the
+            // description panels are matched to it here.
+            this.개행방법change();
         }
 
         private void 개행방법change()

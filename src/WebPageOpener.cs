@@ -289,10 +289,10 @@ namespace Talrafen.WinFormApp
 					// "...?no={송장번호}" turns into the format item {0}.
 					string 형식 = 택배내용.배송추적URL형식.Replace("송장번호", "0");
 					string URL;
-					// A number with a leading zero is passed as text so the zero is kept. Any
-					// other number goes through Convert.ToInt64, which throws on non-digits or
-					// values past Int64; the outer catch then swallows that and nothing opens.
-					if (송장번호.StartsWith("0")) {
+					// A number with a leading zero is passed as text so the zero is kept, and so is
+					// a number that Convert.ToInt64 cannot read (hyphens, letters, values past
+					// Int64). Any other number goes through Convert.ToInt64.
+					if (송장번호.StartsWith("0") || !long.TryParse(송장번호, out _)) {
 						URL = string.Format(형식, 송장번호);
 					}
 					else {

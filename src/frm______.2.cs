@@ -47,6 +47,10 @@ namespace Talrafen.WinFormApp
             // close and dismiss.
             frm엑셀열설정.wb.RegisterJsObject("$winForm", this, true);
             frm엑셀열설정.ShowDialog(FindForm());
+            // close() disposes the dialog when the page closes it; the window's close box only
+            // hides it, so it is disposed here.
+            if (frm엑셀열설정 != null)
+                frm엑셀열설정.Dispose();
         }
 
         public void close(DialogResult res = DialogResult.OK)

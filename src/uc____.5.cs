@@ -246,7 +246,10 @@ namespace Talrafen.WinFormApp
                                 송장 클릭된송장 = _송장목록.get송장(선택된송장일련번호);
                                 on송장번호클릭(클릭된송장);
                             }
-                            catch{}
+                            catch (Exception ex)
+                            {
+                                MessageBox.Show(ex.Message, "송장번호 클릭 중 오류", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            }
                         }
                     }
                 }

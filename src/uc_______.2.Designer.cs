@@ -299,7 +299,7 @@ namespace Talrafen.WinFormApp {
             this.txt추가빈열개수.Name = "txt추가빈열개수";
             this.txt추가빈열개수.Size = new System.Drawing.Size(40, 21);
             this.txt추가빈열개수.TabIndex = 17;
-            this.txt추가빈열개수.Text = "EA";
+            this.txt추가빈열개수.Text = "1";
             this.txt추가빈열개수.TextChanged += new System.EventHandler(this.상품명열속성_Changed);
             // 
             // label28

@@ -221,8 +221,7 @@ namespace Talrafen.WinFormApp
                     상품명.수량구분자 = this.txt상품명수량구분자.Text;
                     상품명.수량단위 = this.txt상품명수량단위.Text;
                     // Zero unless the box is checked and the count parses as an int. For example,
-                    // "2" gives 2, while the designer default "EA", an empty box or a number
-                    // beyond int range gives 0.
+                    // "2" gives 2, while an empty box or a number beyond int range gives 0.
                     상품명.추가빈열개수 = 0;
                     int 추가빈열개수;
                     if (this.checkBox뒤에빈열넣기.Checked &&

@@ -192,6 +192,8 @@ namespace Talrafen.WinFormApp
             e.Graphics.DrawLine(pen2, 0, panel찾기바.Height - 1, panel찾기바.Width - 1, panel찾기바.Height - 1);
             e.Graphics.DrawLine(pen, 0, 0, 0, panel찾기바.Height - 1);
             e.Graphics.DrawLine(pen2, panel찾기바.Width - 1, 0, panel찾기바.Width - 1, panel찾기바.Height - 1);
+            pen.Dispose();
+            pen2.Dispose();
         }
 
         private void set찾기어()
