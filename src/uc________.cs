@@ -134,7 +134,10 @@ namespace Talrafen.WinFormApp
                 lbl총주문수.Text = txt.get콤마숫자(arr발송내역.Sum(x=>x.주문수)) + "건";
                 lbl총송장수.Text = txt.get콤마숫자(arr발송내역.Sum(x => x.송장수)) + "장";
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("발송내역을 불러오지 못했습니다.\r\n" + ex.Message, "송장번호전송");
+            }
         }
 
         private void dg발송파일_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -238,8 +241,8 @@ namespace Talrafen.WinFormApp
         }
 
         /// <summary>
-        /// Starts one background worker per row, all running at the same time, and raises
-        /// 자동송장번호전송시작 for each one.
+        /// Starts one background worker per row not already sending, all running at the same
+        /// time, and raises 자동송장번호전송시작 for each one.
         /// </summary>
         public void do모두전송()
         {
@@ -259,6 +262,9 @@ namespace Talrafen.WinFormApp
                 // do모두전송 walks every row, so non-"자동" channels must be skipped here as well as in
                 // refresh.
                 if (판매처.사이트.타입 != "자동") return;
+                // A row whose send is still running already holds the text cell below, so a second
+                // click or do모두전송 does not start it again.
+                if (주문행.Cells["송장번호전송"] is DataGridViewTextBoxCell) return;
 
                 // Swapping the button for a text cell lets the row show a percentage, and that
                 // text marks the row as in progress.
@@ -352,10 +358,12 @@ namespace Talrafen.WinFormApp
         private void worker송장번호전송_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             var gridRow = (DataGridViewRow)((dynamic)e.Result).gridRow;
-            // Stops when the row's index no longer fits the grid, which refresh can cause by
-            // rebuilding the rows mid-send.
-            if (dg송장번호전송.Rows.Count <= gridRow.Index)
+            // refresh can rebuild the rows mid-send, which takes this row out of the grid. Its result
+            // then has no row to show in, but the end of the send is still raised.
+            if (gridRow.DataGridView != dg송장번호전송)
             {
+                if (자동송장번호전송종료 != null)
+                    자동송장번호전송종료(this, new 자동송장번호전송EventArgs(판매처목록.get((int)gridRow.Cells[dg송장번호전송.Columns["판매처일련번호"].Index].Value), get처리가남은판매처개수()));
                 return;
             }
 

@@ -203,8 +203,10 @@ namespace Talrafen.Tests
             Assert.Equal("발송완료", 가져온송장.배송상태);
         }
 
-        [Fact]
-        public void Sending_all_puts_the_invoice_numbers_of_the_days_shipments_on_the_marketplace()
+        /// <summary>
+        /// 오늘 발송한 송장 하나의, 사이트에서 발주확인된 주문.
+        /// </summary>
+        Talrafen.Contracts.SMIE.주문원본 발송한사이트주문()
         {
             int 일련번호 = 송장("김철수", "서울 1", "티");
             using (var 송장db = Dependency.Resolve<I송장저장소>())
@@ -212,9 +214,26 @@ namespace Talrafen.Tests
                 송장db.update송장번호(1, 일련번호, "600012345678", false);
                 송장db.do발송처리By송장일련번호(일련번호);
             }
-            // 사이트에서 발주확인된 주문.
             var 사이트주문 = new Talrafen.Contracts.SMIE.주문원본 { 주문번호 = "N" + 일련번호, 순번 = "1", 주문상태 = "배송대기" };
             서버.판매처사이트.계정목록["GSM"] = new List<Talrafen.Server.판매처사이트.계정> { new Talrafen.Server.판매처사이트.계정 { 아이디 = "shop1", 비밀번호 = "pw1", 주문목록 = { 사이트주문 } } };
+            return 사이트주문;
+        }
+
+        static void 전송이끝나기까지(Form f)
+        {
+            var 상태 = 필드<Label>(f, "lbl전송상태");
+            for (int i = 0; i < 200 && 상태.Text != "송장번호 전송을 마쳤습니다."; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.Equal("송장번호 전송을 마쳤습니다.", 상태.Text);
+        }
+
+        [Fact]
+        public void Sending_all_puts_the_invoice_numbers_of_the_days_shipments_on_the_marketplace()
+        {
+            var 사이트주문 = 발송한사이트주문();
 
             var f = 열기(new frm송장번호전송());
             실행(f, "btn모두전송_Click");
@@ -229,6 +248,46 @@ namespace Talrafen.Tests
             Assert.Equal(결과, dg.Rows[0].Cells["송장번호전송결과"].Value);
             Assert.Equal("배송중", 사이트주문.주문상태);
             Assert.Equal("600012345678", 사이트주문.송장번호);
+        }
+
+        [Fact]
+        public void Sending_all_again_while_a_send_runs_sends_it_once()
+        {
+            발송한사이트주문();
+            var f = 열기(new frm송장번호전송());
+            var uc = 필드<uc송장번호전송목록>(f, "uc송장번호전송목록1");
+            int 시작한전송 = 0;
+            uc.자동송장번호전송시작 += (s, e) => 시작한전송++;
+            실행(f, "btn모두전송_Click");
+            실행(f, "btn모두전송_Click");
+            Assert.Equal(1, 시작한전송);
+
+            전송이끝나기까지(f);
+            Assert.Equal("이미발송:0건 / 성공:1건 / 실패:0건", 필드<DataGridView>(uc, "dg송장번호전송").Rows[0].Cells["송장번호전송결과"].Value);
+        }
+
+        [Fact]
+        public void A_send_that_ends_after_the_list_is_looked_up_again_still_ends_the_send_status()
+        {
+            var 사이트주문 = 발송한사이트주문();
+            var f = 열기(new frm송장번호전송());
+            실행(f, "btn모두전송_Click");
+            실행(f, "btn조회_Click");
+
+            전송이끝나기까지(f);
+            Assert.Equal("배송중", 사이트주문.주문상태);
+        }
+
+        [Fact]
+        public void A_days_shipments_that_cannot_be_read_are_reported()
+        {
+            var f = 열기(new frm송장번호전송());
+            서버.중지();
+            using (var 조작 = new 폼조작())
+            {
+                실행(f, "btn조회_Click");
+                Assert.Contains(조작.메시지들, m => m.StartsWith("발송내역을 불러오지 못했습니다."));
+            }
         }
     }
 }
