@@ -125,6 +125,7 @@ namespace Talrafen.WinFormApp
 					dm.do발송취소처리By송장번호(결과.송장.번호);
 				}
 				sbHtml = new StringBuilder();
+				sbHtml.Append("<div style='padding:8px;'>");
 				sbHtml.Append("<div style='padding:8px;background-color:#f5f8fe;border:1px solid #dde;'>");
 				결과.발송결과메세지 = "취소된 주문이 있습니다! <br />취소주문체크에서 취소 주문들을 처리하신 후 다시 시도해 주세요.";
 				결과.발송성공여부 = false;
@@ -153,7 +154,8 @@ namespace Talrafen.WinFormApp
 		}
 
 		private void backgroundWorker자동송장번호전송_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
-			StringBuilder sbHtml = (StringBuilder)e.Result;
+			// If DoWork threw there is no result to read, and the error opens the two divs instead.
+			StringBuilder sbHtml = e.Error == null ? (StringBuilder)e.Result : new StringBuilder("<div style='padding:8px;'><div style='padding:8px;color:red;background-color:#f5f8fe;border:1px solid #dde;'>사이트 자동 송장번호전송 중 오류가 발생했습니다 : " + WebUtility.HtmlEncode(e.Error.Message));
 			sbHtml.Append("</div>");
 			sbHtml.Append("</div>");
 			MDIClientSupport.Invoke(this, new Action(() => {
@@ -369,6 +371,10 @@ namespace Talrafen.WinFormApp
 					worker.RunWorkerCompleted += worker로그인_RunWorkerCompleted;
 					worker.RunWorkerAsync(p);
 				}
+				// With no sellers no login worker runs, so the summary that re-enables the inputs is
+				// shown here.
+				if (판매처목록.Count == 0)
+					worker로그인_RunWorkerCompleted(null, null);
 			} else {
 				dicSMIE = null;
 				view스캔로그.insert(string.Format("<div style='padding:8px;color:blue;background-color:#ffffdd;border:1px solid #e3e3e3;'>{0} 사이트 자동 송장번호전송 기능이 비활성화 되었습니다.</div>", webtxt.get이미지태그(Resources.정보)));

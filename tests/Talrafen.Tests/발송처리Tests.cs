@@ -102,6 +102,47 @@ namespace Talrafen.Tests
         }
 
         [Fact]
+        public void A_site_send_that_fails_on_a_scan_is_logged_and_scanning_goes_on()
+        {
+            var 판매처 = new 판매처목록().Single();
+            var smie = Dependency.Resolve<ISMIE생성기>().createSMIEwith로그인(판매처);
+            smie.발주확인(smie.주문조회(new 주문검색조건 { 검색할주문상태 = 주문검색조건.주문상태.신규주문, 검색일자기준 = 주문검색조건.검색일기준.주문일 })
+                .Where(o => o.주문번호 == "G100").ToArray());
+            var 확인 = 컨트롤<Button>("btn스캔확인");
+            컨트롤<CheckBox>("chk사이트자동송장번호전송").Checked = true;
+            기다리기(() => 확인.Enabled);
+            // 사이트가 로그인을 끊는다.
+            var 계정 = 서버.판매처사이트.계정목록["GSM"][0];
+            서버.판매처사이트.계정목록["GSM"] = new System.Collections.Generic.List<Talrafen.Server.판매처사이트.계정> {
+                new Talrafen.Server.판매처사이트.계정 { 아이디 = 계정.아이디, 비밀번호 = 계정.비밀번호, 주문목록 = 계정.주문목록 } };
+
+            스캔("612345678901");
+            기다리기(() => 확인.Enabled);
+
+            Assert.Contains("사이트 자동 송장번호전송 중 오류가 발생했습니다 : " + System.Net.WebUtility.HtmlEncode("로그인 되어있지 않습니다."), 컨트롤<ucDocViewer>("view스캔로그").html);
+        }
+
+        [Fact]
+        public void Turning_sending_on_a_scan_on_with_no_sellers_leaves_scanning_open()
+        {
+            var 빈서버 = 테스트서버.시작();
+            try
+            {
+                using (var 빈폼 = new frm발송처리())
+                {
+                    빈폼.Show();
+                    ((CheckBox)빈폼.Controls.Find("chk사이트자동송장번호전송", true).Single()).Checked = true;
+                    var 확인 = (Button)빈폼.Controls.Find("btn스캔확인", true).Single();
+                    기다리기(() => 확인.Enabled);
+                }
+            }
+            finally
+            {
+                빈서버.중지();
+            }
+        }
+
+        [Fact]
         public void Scanning_ships_a_known_number_and_refuses_an_unknown_or_already_shipped_one()
         {
             Assert.Contains("[송장번호:<b>612345678901</b>] 발송처리 되었습니다.", 스캔("6123-4567-8901"));
