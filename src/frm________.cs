@@ -379,7 +379,7 @@ namespace Talrafen.WinFormApp
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
 			// Escape goes through the same stop confirmation as the 중단 button.
-			if(keyData == Keys.Escape)
+			if(keyData == Keys.Escape && this.backgroundWorker가져오기.IsBusy)
 			{
 				btn취소_Click(null, null);
 			}
@@ -437,6 +437,7 @@ namespace Talrafen.WinFormApp
 			chk덮어쓰기.Enabled = false;
 			chk발송처리.Enabled = false;
 
+			btn파일찾기.Enabled = false;
 			com제목행.Enabled = false;
 			com시트이름.Enabled = false;
 			this.uc택배사.Enabled = false;
@@ -747,6 +748,7 @@ namespace Talrafen.WinFormApp
 
 			btn결과저장.Visible = true;
 			btn중단.Visible = false;
+			btn파일찾기.Enabled = true;
 		}
 
 		#endregion

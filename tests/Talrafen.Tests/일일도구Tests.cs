@@ -190,6 +190,9 @@ namespace Talrafen.Tests
             실행(f, "load송장엑셀", 경로);
             필드<CheckBox>(f, "chk발송처리").Checked = true;
             실행(f, "btn가져오기_Click");
+            // 가져오는 동안에는 다른 파일을 불러 그리드를 바꿀 수 없다.
+            var 찾아보기 = 필드<Button>(f, "btn파일찾기");
+            Assert.False(찾아보기.Enabled);
             var 처리중 = 필드<Label>(f, "lbl처리중");
             for (int i = 0; i < 200 && 처리중.Text != "완료"; i++)
             {
@@ -197,6 +200,7 @@ namespace Talrafen.Tests
                 System.Threading.Thread.Sleep(50);
             }
             File.Delete(경로);
+            Assert.True(찾아보기.Enabled);
 
             var 가져온송장 = 읽기(일련번호);
             Assert.Equal("600012345678", 가져온송장.번호);
