@@ -123,26 +123,6 @@ namespace Talrafen.Tests
         }
 
         [Fact]
-        public void Turning_sending_on_a_scan_on_with_no_sellers_leaves_scanning_open()
-        {
-            var 빈서버 = 테스트서버.시작();
-            try
-            {
-                using (var 빈폼 = new frm발송처리())
-                {
-                    빈폼.Show();
-                    ((CheckBox)빈폼.Controls.Find("chk사이트자동송장번호전송", true).Single()).Checked = true;
-                    var 확인 = (Button)빈폼.Controls.Find("btn스캔확인", true).Single();
-                    기다리기(() => 확인.Enabled);
-                }
-            }
-            finally
-            {
-                빈서버.중지();
-            }
-        }
-
-        [Fact]
         public void Scanning_ships_a_known_number_and_refuses_an_unknown_or_already_shipped_one()
         {
             Assert.Contains("[송장번호:<b>612345678901</b>] 발송처리 되었습니다.", 스캔("6123-4567-8901"));

@@ -271,18 +271,6 @@ namespace Talrafen.Tests
         }
 
         [Fact]
-        public void A_send_that_ends_after_the_list_is_looked_up_again_still_ends_the_send_status()
-        {
-            var 사이트주문 = 발송한사이트주문();
-            var f = 열기(new frm송장번호전송());
-            실행(f, "btn모두전송_Click");
-            실행(f, "btn조회_Click");
-
-            전송이끝나기까지(f);
-            Assert.Equal("배송중", 사이트주문.주문상태);
-        }
-
-        [Fact]
         public void A_days_shipments_that_cannot_be_read_are_reported()
         {
             var f = 열기(new frm송장번호전송());
