@@ -37,10 +37,12 @@ namespace Talrafen.WinFormApp
 
         public void Abort()
         {
-            if (workerThread != null)
+            // Read once, since a run that ends clears the field on its own thread.
+            Thread thread = workerThread;
+            if (thread != null)
             {
                 // Clearing the field afterwards makes a second Abort call a no-op.
-                workerThread.Abort();
+                thread.Abort();
                 workerThread = null;
             }
         }

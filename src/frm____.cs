@@ -154,8 +154,14 @@ namespace Talrafen.WinFormApp
 		}
 
 		private void backgroundWorker자동송장번호전송_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
-			// If DoWork threw there is no result to read, and the error opens the two divs instead.
-			StringBuilder sbHtml = e.Error == null ? (StringBuilder)e.Result : new StringBuilder("<div style='padding:8px;'><div style='padding:8px;color:red;background-color:#f5f8fe;border:1px solid #dde;'>사이트 자동 송장번호전송 중 오류가 발생했습니다 : " + WebUtility.HtmlEncode(e.Error.Message));
+			StringBuilder sbHtml;
+			if (e.Error == null) {
+				sbHtml = (StringBuilder)e.Result;
+			} else {
+				// DoWork threw, so there is no result to read: the error opens the two divs closed below.
+				sbHtml = new StringBuilder("<div style='padding:8px;'><div style='padding:8px;color:red;background-color:#f5f8fe;border:1px solid #dde;'>");
+				sbHtml.Append("사이트 자동 송장번호전송 중 오류가 발생했습니다 : " + WebUtility.HtmlEncode(e.Error.Message));
+			}
 			sbHtml.Append("</div>");
 			sbHtml.Append("</div>");
 			MDIClientSupport.Invoke(this, new Action(() => {
