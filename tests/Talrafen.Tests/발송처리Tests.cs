@@ -66,13 +66,22 @@ namespace Talrafen.Tests
             Assert.True(조건());
         }
 
-        [Fact]
-        public void With_sending_on_a_scan_sends_the_number_to_the_marketplace_and_a_cancelled_order_undoes_the_shipment()
+        /// <summary>
+        /// 판매처의 사이트에서 G100 을 발주확인한다.
+        /// </summary>
+        판매처 G100발주확인()
         {
             var 판매처 = new 판매처목록().Single();
             var smie = Dependency.Resolve<ISMIE생성기>().createSMIEwith로그인(판매처);
             smie.발주확인(smie.주문조회(new 주문검색조건 { 검색할주문상태 = 주문검색조건.주문상태.신규주문, 검색일자기준 = 주문검색조건.검색일기준.주문일 })
                 .Where(o => o.주문번호 == "G100").ToArray());
+            return 판매처;
+        }
+
+        [Fact]
+        public void With_sending_on_a_scan_sends_the_number_to_the_marketplace_and_a_cancelled_order_undoes_the_shipment()
+        {
+            var 판매처 = G100발주확인();
             var 취소송장 = new 송장 { CS상태 = CS상태.정상, 수령자 = new 사람 { 이름 = "이영희" }, 배송지 = new 주소(), 수령자전화 = new 전화() };
             using (var 송장db = Dependency.Resolve<I송장저장소>())
             using (var 주문db = Dependency.Resolve<I주문저장소>())
@@ -104,10 +113,7 @@ namespace Talrafen.Tests
         [Fact]
         public void A_site_send_that_fails_on_a_scan_is_logged_and_scanning_goes_on()
         {
-            var 판매처 = new 판매처목록().Single();
-            var smie = Dependency.Resolve<ISMIE생성기>().createSMIEwith로그인(판매처);
-            smie.발주확인(smie.주문조회(new 주문검색조건 { 검색할주문상태 = 주문검색조건.주문상태.신규주문, 검색일자기준 = 주문검색조건.검색일기준.주문일 })
-                .Where(o => o.주문번호 == "G100").ToArray());
+            G100발주확인();
             var 확인 = 컨트롤<Button>("btn스캔확인");
             컨트롤<CheckBox>("chk사이트자동송장번호전송").Checked = true;
             기다리기(() => 확인.Enabled);
