@@ -46,7 +46,6 @@ namespace Talrafen.WinFormApp
                 if (control != null)
                 {
                     color = control.BackColor;
-                    control = control.Parent;
                 }
                 return ColorToHtml(color);
             }
