@@ -53,8 +53,8 @@ namespace Talrafen.WinFormApp {
             this.nonNumberEntered = false;
             // Only top-row and keypad digits pass; Backspace is also let through so deletion still
             // works.
-            if (((Int32)e.KeyCode < (Int32)Keys.D0 || (Int32)e.KeyCode > (Int32)Keys.D9) &&
-                    ((Int32)e.KeyCode < (Int32)Keys.NumPad0 || (Int32)e.KeyCode > (Int32)Keys.NumPad9)) {
+            if ((e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9) &&
+                    (e.KeyCode < Keys.NumPad0 || e.KeyCode > Keys.NumPad9)) {
                 if (e.KeyCode != Keys.Back) {
                     this.nonNumberEntered = true;
                 }

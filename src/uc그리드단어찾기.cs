@@ -100,7 +100,7 @@ namespace Talrafen.WinFormApp
                 Size sizeT = TextRenderer.MeasureText(e.Graphics, value, e.CellStyle.Font, e.CellBounds.Size);
                 // Centered text starts half the spare width in from the left. For text 60 px wide
                 // in a 100 px cell, the box moves 20 px right.
-                re.X = re.X + (e.CellBounds.Width - ((int)sizeT.Width)) / 2;
+                re.X = re.X + (e.CellBounds.Width - sizeT.Width) / 2;
             }
 
             // The index can be -1 when the list is empty, so it is checked against the list before

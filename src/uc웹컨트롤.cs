@@ -70,7 +70,7 @@ namespace Talrafen.WinFormApp
         {
             if (wb != null && wb.IsHandleCreated)
             {
-                MDIClientSupport.BeginInvoke(wb, (Action)(() =>
+                MDIClientSupport.BeginInvoke(wb, () =>
                 {
                     if (!DesignMode && LicenseManager.UsageMode != LicenseUsageMode.Designtime)
                     {
@@ -84,7 +84,7 @@ namespace Talrafen.WinFormApp
                         }
                     }
                 }
-                ));
+                );
             }
         }
 
