@@ -41,8 +41,7 @@ namespace Talrafen.WinFormApp {
                 // 이전 병합에서 떼어낸 뒤에 넣어야, 같은 행의 다음 셀을 떼어낼 때 이 병합이 건드려지지 않는다.
                 cell병합.Add(cell);
 
-                List<HashSet<DataGridViewCell>> _list = 각행별셀병합목록[row];
-                _list.Add(cell병합);
+                각행별셀병합목록[row].Add(cell병합);
             }
         }
 

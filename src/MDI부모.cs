@@ -746,7 +746,6 @@ namespace Talrafen.WinFormApp
             if (this.ActiveMdiChild != childToActivate)
             {
                 MdiClient client = this.GetMDIClient();
-                int numForms = this.MdiChildren.Length;
                 Control control = null;
                 int index = client.Controls.IndexOf(childToActivate);
                 if (index < 0)

@@ -77,7 +77,7 @@ namespace Talrafen.WinFormApp
                         }
                         else
                         {
-                            DialogResult dr = MessageBox.Show("현재 구버전의 셀로를 실행하고 계십니다.\r\nwww.shopapp.example 에서 최신 버전을 설치하신 후 다시 접속해 주십시오.\r\n프로그램이 종료됩니다.\r\n", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show("현재 구버전의 셀로를 실행하고 계십니다.\r\nwww.shopapp.example 에서 최신 버전을 설치하신 후 다시 접속해 주십시오.\r\n프로그램이 종료됩니다.\r\n", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             웹페이지열기.일반웹페이지열기(프로그램환경설정.HomepageUrl + "/Download");
                             e.Cancel = true; Application.Exit(); return;
                         }

@@ -36,8 +36,7 @@ namespace Talrafen.WinFormApp
             using (var squareBitmap = CopyToSquareCanvas(sourceBitmap, Color.Transparent))
             using (var resized = (Bitmap)squareBitmap.GetThumbnailImage(iconSize, iconSize, null, IntPtr.Zero))
             {
-                var icon = Icon.FromHandle(resized.GetHicon());
-                return icon;
+                return Icon.FromHandle(resized.GetHicon());
             }
         }
 
