@@ -553,18 +553,18 @@ namespace Talrafen.WinFormApp
             }
             String frmName = "frm교환생성송장목록" + (maxK + 1);
 
-            frm교환생성송장목록 cs취소처리할목록 = new frm교환생성송장목록();
+            frm교환생성송장목록 교환생성송장목록 = new frm교환생성송장목록();
 
-            cs취소처리할목록.Enter += new EventHandler(child_Entered);
-            cs취소처리할목록.FormClosed += new FormClosedEventHandler(child_Closed);
-            cs취소처리할목록.Load += new System.EventHandler(child_Load);
+            교환생성송장목록.Enter += new EventHandler(child_Entered);
+            교환생성송장목록.FormClosed += new FormClosedEventHandler(child_Closed);
+            교환생성송장목록.Load += new System.EventHandler(child_Load);
 
-            cs취소처리할목록.Name = frmName;
-            cs취소처리할목록.MdiParent = this;
-            cs취소처리할목록.송장일련번호 = 송장일련번호;
-            cs취소처리할목록.Show();
+            교환생성송장목록.Name = frmName;
+            교환생성송장목록.MdiParent = this;
+            교환생성송장목록.송장일련번호 = 송장일련번호;
+            교환생성송장목록.Show();
             첫번째mdiChild전체창();
-            add탭(frmName, cs취소처리할목록);
+            add탭(frmName, 교환생성송장목록);
         }
 
         #region custom Tab
@@ -761,8 +761,8 @@ namespace Talrafen.WinFormApp
                     control = client.Controls[index - 1];
                 }
                 int direction = (index != 0) ? 0 : 1;
-                IntPtr wParam = new IntPtr(direction);
-                SendMessage(client.Handle, WM_MDINEXT, control.Handle, wParam);
+                IntPtr lParam = new IntPtr(direction);
+                SendMessage(client.Handle, WM_MDINEXT, control.Handle, lParam);
                 // Mono's user32 emulation does not carry out WM_MDINEXT; the child is then activated directly.
                 if (this.ActiveMdiChild != childToActivate) childToActivate.Activate();
             }

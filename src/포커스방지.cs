@@ -9,8 +9,8 @@ namespace Talrafen.WinFormApp
     public class 포커스방지 {
         Control focused;
         public 포커스방지(Control 방지할컨트롤) {
-            방지할컨트롤.MouseDown += this.splitContainer1_MouseDown;
-            방지할컨트롤.MouseUp += this.splitContainer1_MouseUp;
+            방지할컨트롤.MouseDown += this.방지할컨트롤_MouseDown;
+            방지할컨트롤.MouseUp += this.방지할컨트롤_MouseUp;
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Talrafen.WinFormApp
                 }
             return null;
         }
-        private void splitContainer1_MouseDown(object sender, MouseEventArgs e) {
+        private void 방지할컨트롤_MouseDown(object sender, MouseEventArgs e) {
             Control.ControlCollection controls = null;
             var ctrl = sender as Control;
             if (ctrl != null) {
@@ -41,7 +41,7 @@ namespace Talrafen.WinFormApp
             focused = getFocused(controls);
         }
 
-        private void splitContainer1_MouseUp(object sender, MouseEventArgs e) {
+        private void 방지할컨트롤_MouseUp(object sender, MouseEventArgs e) {
             if (focused != null) {
                 focused.Focus();
                 // Cleared so a mouse up without a matching mouse down does nothing.
