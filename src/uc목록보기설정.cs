@@ -97,11 +97,11 @@ namespace Talrafen.WinFormApp
             송장목록보기형식? 보기형식 = null;
             CheckState? 정리된상품명표시= null, Ctrl키로링크활성화= null, 주문목록표시= null, CS목록표시= null;
 			
-			foreach (var 송장목록들 in 선택송장목록이름들) {
+			foreach (var 송장목록이름 in 선택송장목록이름들) {
                 송장목록보기형식 보기형식2 = 송장목록보기형식.없음;
                 // A stored 없음 falls back to 상하분할로보기, the layout the radio label marks as the
                 // default.
-                Enum.TryParse<송장목록보기형식>(환경설정[(송장목록들 + ".송장목록.보기형식")].문자열값, out 보기형식2);
+                Enum.TryParse<송장목록보기형식>(환경설정[(송장목록이름 + ".송장목록.보기형식")].문자열값, out 보기형식2);
                 if (보기형식2 == 송장목록보기형식.없음)
                 {
                     보기형식2 = 송장목록보기형식.상하분할로보기;
@@ -110,10 +110,10 @@ namespace Talrafen.WinFormApp
                 // 정리된상품명표시 and 주문목록표시 default to on (anything but "False"), while Ctrl키로링크활성화 and
                 // CS목록표시 default to off (only "True"). Values are written with bool.ToString(), so
                 // the stored text is "True" or "False".
-                var 정리된상품명표시2 = 환경설정[(송장목록들 + ".송장목록.정리된상품명표시")].문자열값 != "False";
-                var Ctrl키로링크활성화2 = 환경설정[(송장목록들 + ".송장목록.Ctrl키로링크활성화")].문자열값 == "True";
-                var 주문목록표시2 = 환경설정[(송장목록들 + ".송장목록.주문목록표시")].문자열값 != "False";
-                var CS목록표시2 = 환경설정[(송장목록들 + ".송장목록.CS목록표시")].문자열값 == "True";
+                var 정리된상품명표시2 = 환경설정[(송장목록이름 + ".송장목록.정리된상품명표시")].문자열값 != "False";
+                var Ctrl키로링크활성화2 = 환경설정[(송장목록이름 + ".송장목록.Ctrl키로링크활성화")].문자열값 == "True";
+                var 주문목록표시2 = 환경설정[(송장목록이름 + ".송장목록.주문목록표시")].문자열값 != "False";
+                var CS목록표시2 = 환경설정[(송장목록이름 + ".송장목록.CS목록표시")].문자열값 == "True";
 
                 // If the lists disagree on layout, the result is 없음, and the radio assignments
                 // below then leave every radio unchecked.
@@ -199,39 +199,39 @@ namespace Talrafen.WinFormApp
             else
                 this.chk주문목록표시.Enabled = true;
 
-            foreach (var 송장목록들 in 선택송장목록이름들)
+            foreach (var 송장목록이름 in 선택송장목록이름들)
             {
                 if (보기형식.HasValue)
                 {
                     // The string and integer forms are written together. The loader above reads
                     // only 문자열값.
-                    환경설정[(송장목록들 + ".송장목록.보기형식")].문자열값 = 보기형식.Value.ToString();
-                    환경설정[(송장목록들 + ".송장목록.보기형식")].정수값 = (int)(보기형식.Value);
+                    환경설정[(송장목록이름 + ".송장목록.보기형식")].문자열값 = 보기형식.Value.ToString();
+                    환경설정[(송장목록이름 + ".송장목록.보기형식")].정수값 = (int)(보기형식.Value);
                 }
 
                 // A box left Indeterminate is skipped, so each list keeps its own differing value.
                 if (chk정리된상품명표시.CheckState != CheckState.Indeterminate)
                 {
-                    환경설정[(송장목록들 + ".송장목록.정리된상품명표시")].정수값 = (this.chk정리된상품명표시.Checked ? 1 : 0);
-                    환경설정[(송장목록들 + ".송장목록.정리된상품명표시")].문자열값 = this.chk정리된상품명표시.Checked.ToString();
+                    환경설정[(송장목록이름 + ".송장목록.정리된상품명표시")].정수값 = (this.chk정리된상품명표시.Checked ? 1 : 0);
+                    환경설정[(송장목록이름 + ".송장목록.정리된상품명표시")].문자열값 = this.chk정리된상품명표시.Checked.ToString();
                 }
 
                 if (chkCtrl키로링크활성화.CheckState != CheckState.Indeterminate)
                 {
-                    환경설정[(송장목록들 + ".송장목록.Ctrl키로링크활성화")].정수값 = (this.chkCtrl키로링크활성화.Checked ? 1 : 0);
-                    환경설정[(송장목록들 + ".송장목록.Ctrl키로링크활성화")].문자열값 = this.chkCtrl키로링크활성화.Checked.ToString();
+                    환경설정[(송장목록이름 + ".송장목록.Ctrl키로링크활성화")].정수값 = (this.chkCtrl키로링크활성화.Checked ? 1 : 0);
+                    환경설정[(송장목록이름 + ".송장목록.Ctrl키로링크활성화")].문자열값 = this.chkCtrl키로링크활성화.Checked.ToString();
                 }
 
                 if (chk주문목록표시.CheckState != CheckState.Indeterminate)
                 {
-                    환경설정[(송장목록들 + ".송장목록.주문목록표시")].정수값 = (this.chk주문목록표시.Checked ? 1 : 0);
-                    환경설정[(송장목록들 + ".송장목록.주문목록표시")].문자열값 = this.chk주문목록표시.Checked.ToString();
+                    환경설정[(송장목록이름 + ".송장목록.주문목록표시")].정수값 = (this.chk주문목록표시.Checked ? 1 : 0);
+                    환경설정[(송장목록이름 + ".송장목록.주문목록표시")].문자열값 = this.chk주문목록표시.Checked.ToString();
                 }
 
                 if (chkCS목록표시.CheckState != CheckState.Indeterminate)
                 {
-                    환경설정[(송장목록들 + ".송장목록.CS목록표시")].정수값 = (this.chkCS목록표시.Checked ? 1 : 0);
-                    환경설정[(송장목록들 + ".송장목록.CS목록표시")].문자열값 = (this.chkCS목록표시.Checked.ToString());
+                    환경설정[(송장목록이름 + ".송장목록.CS목록표시")].정수값 = (this.chkCS목록표시.Checked ? 1 : 0);
+                    환경설정[(송장목록이름 + ".송장목록.CS목록표시")].문자열값 = (this.chkCS목록표시.Checked.ToString());
                 }
             }
         }
