@@ -82,7 +82,6 @@ namespace Talrafen.WinFormApp
 
         private void set컨트롤값from환경설정()
         {
-            var 환경설정 = this.설정;
             // With no list selected there is nothing to edit, so the option panel is disabled.
             if (선택송장목록이름들 == null || 선택송장목록이름들.Count() == 0)
             {
@@ -101,7 +100,7 @@ namespace Talrafen.WinFormApp
                 송장목록보기형식 보기형식2 = 송장목록보기형식.없음;
                 // A stored 없음 falls back to 상하분할로보기, the layout the radio label marks as the
                 // default.
-                Enum.TryParse<송장목록보기형식>(환경설정[(송장목록이름 + ".송장목록.보기형식")].문자열값, out 보기형식2);
+                Enum.TryParse<송장목록보기형식>(설정[송장목록이름 + ".송장목록.보기형식"].문자열값, out 보기형식2);
                 if (보기형식2 == 송장목록보기형식.없음)
                 {
                     보기형식2 = 송장목록보기형식.상하분할로보기;
@@ -110,10 +109,10 @@ namespace Talrafen.WinFormApp
                 // 정리된상품명표시 and 주문목록표시 default to on (anything but "False"), while Ctrl키로링크활성화 and
                 // CS목록표시 default to off (only "True"). Values are written with bool.ToString(), so
                 // the stored text is "True" or "False".
-                var 정리된상품명표시2 = 환경설정[(송장목록이름 + ".송장목록.정리된상품명표시")].문자열값 != "False";
-                var Ctrl키로링크활성화2 = 환경설정[(송장목록이름 + ".송장목록.Ctrl키로링크활성화")].문자열값 == "True";
-                var 주문목록표시2 = 환경설정[(송장목록이름 + ".송장목록.주문목록표시")].문자열값 != "False";
-                var CS목록표시2 = 환경설정[(송장목록이름 + ".송장목록.CS목록표시")].문자열값 == "True";
+                var 정리된상품명표시2 = 설정[송장목록이름 + ".송장목록.정리된상품명표시"].문자열값 != "False";
+                var Ctrl키로링크활성화2 = 설정[송장목록이름 + ".송장목록.Ctrl키로링크활성화"].문자열값 == "True";
+                var 주문목록표시2 = 설정[송장목록이름 + ".송장목록.주문목록표시"].문자열값 != "False";
+                var CS목록표시2 = 설정[송장목록이름 + ".송장목록.CS목록표시"].문자열값 == "True";
 
                 // If the lists disagree on layout, the result is 없음, and the radio assignments
                 // below then leave every radio unchecked.
@@ -180,7 +179,6 @@ namespace Talrafen.WinFormApp
             if (this.선택송장목록이름들 == null || this.선택송장목록이름들.Count() == 0)
                 return;
 
-            var 환경설정 = this.설정;
             송장목록보기형식? 보기형식= null;
             // No radio is checked when the layout is mixed. 보기형식 then stays null, and each list
             // keeps its own layout key.
@@ -205,33 +203,33 @@ namespace Talrafen.WinFormApp
                 {
                     // The string and integer forms are written together. The loader above reads
                     // only 문자열값.
-                    환경설정[(송장목록이름 + ".송장목록.보기형식")].문자열값 = 보기형식.Value.ToString();
-                    환경설정[(송장목록이름 + ".송장목록.보기형식")].정수값 = (int)(보기형식.Value);
+                    설정[송장목록이름 + ".송장목록.보기형식"].문자열값 = 보기형식.Value.ToString();
+                    설정[송장목록이름 + ".송장목록.보기형식"].정수값 = (int)보기형식.Value;
                 }
 
                 // A box left Indeterminate is skipped, so each list keeps its own differing value.
                 if (chk정리된상품명표시.CheckState != CheckState.Indeterminate)
                 {
-                    환경설정[(송장목록이름 + ".송장목록.정리된상품명표시")].정수값 = (this.chk정리된상품명표시.Checked ? 1 : 0);
-                    환경설정[(송장목록이름 + ".송장목록.정리된상품명표시")].문자열값 = this.chk정리된상품명표시.Checked.ToString();
+                    설정[송장목록이름 + ".송장목록.정리된상품명표시"].정수값 = (this.chk정리된상품명표시.Checked ? 1 : 0);
+                    설정[송장목록이름 + ".송장목록.정리된상품명표시"].문자열값 = this.chk정리된상품명표시.Checked.ToString();
                 }
 
                 if (chkCtrl키로링크활성화.CheckState != CheckState.Indeterminate)
                 {
-                    환경설정[(송장목록이름 + ".송장목록.Ctrl키로링크활성화")].정수값 = (this.chkCtrl키로링크활성화.Checked ? 1 : 0);
-                    환경설정[(송장목록이름 + ".송장목록.Ctrl키로링크활성화")].문자열값 = this.chkCtrl키로링크활성화.Checked.ToString();
+                    설정[송장목록이름 + ".송장목록.Ctrl키로링크활성화"].정수값 = (this.chkCtrl키로링크활성화.Checked ? 1 : 0);
+                    설정[송장목록이름 + ".송장목록.Ctrl키로링크활성화"].문자열값 = this.chkCtrl키로링크활성화.Checked.ToString();
                 }
 
                 if (chk주문목록표시.CheckState != CheckState.Indeterminate)
                 {
-                    환경설정[(송장목록이름 + ".송장목록.주문목록표시")].정수값 = (this.chk주문목록표시.Checked ? 1 : 0);
-                    환경설정[(송장목록이름 + ".송장목록.주문목록표시")].문자열값 = this.chk주문목록표시.Checked.ToString();
+                    설정[송장목록이름 + ".송장목록.주문목록표시"].정수값 = (this.chk주문목록표시.Checked ? 1 : 0);
+                    설정[송장목록이름 + ".송장목록.주문목록표시"].문자열값 = this.chk주문목록표시.Checked.ToString();
                 }
 
                 if (chkCS목록표시.CheckState != CheckState.Indeterminate)
                 {
-                    환경설정[(송장목록이름 + ".송장목록.CS목록표시")].정수값 = (this.chkCS목록표시.Checked ? 1 : 0);
-                    환경설정[(송장목록이름 + ".송장목록.CS목록표시")].문자열값 = (this.chkCS목록표시.Checked.ToString());
+                    설정[송장목록이름 + ".송장목록.CS목록표시"].정수값 = (this.chkCS목록표시.Checked ? 1 : 0);
+                    설정[송장목록이름 + ".송장목록.CS목록표시"].문자열값 = this.chkCS목록표시.Checked.ToString();
                 }
             }
         }
