@@ -33,9 +33,9 @@ namespace Talrafen.WinFormApp
         public void refresh()
         { 
             com택배사.Items.Clear();
-            foreach (택배사 컴 in 택배사목록)
+            foreach (택배사 택배사 in 택배사목록)
             {
-                com택배사.Items.Add(컴.이름);
+                com택배사.Items.Add(택배사.이름);
             }
 
             // 택배사목록 must be set first; if no entry matches the configured default, the list needs
