@@ -58,9 +58,9 @@ namespace Talrafen.WinFormApp
 
         private void fill사이트()
         {
-            foreach (사이트 Site in 사이트목록)
+            foreach (사이트 사이트 in 사이트목록)
 		    {
-                var item = new ImageComboBoxItem(Site.이름, Site.사이트로고16x16);
+                var item = new ImageComboBoxItem(사이트.이름, 사이트.사이트로고16x16);
 				com사이트.Items.Add(item);
 			}
             com사이트.SelectedIndex = 0;
