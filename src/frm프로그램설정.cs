@@ -45,12 +45,12 @@ namespace Talrafen.WinFormApp
                     프로그램환경설정.loadAll();
                 }, null, "설정 데이터 로딩중...", false);
 
-                var init작업들 = new I환경설정페이지[]
+                var 환경설정페이지들 = new I환경설정페이지[]
                 {
                     uc일반설정1, uc검색설정1, uc택배사설정1, uc기타사이트설정1, uc목록보기설정1, uc소리설정1
                 };
 
-                foreach (I환경설정페이지 환경설정페이지 in init작업들)
+                foreach (I환경설정페이지 환경설정페이지 in 환경설정페이지들)
                 {
                     환경설정페이지.initialize(프로그램환경설정);
                     // Each page copies its control values into the shared settings object when
