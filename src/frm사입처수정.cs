@@ -20,7 +20,7 @@ namespace Talrafen.WinFormApp
 		private PictureBox pictureBox1;
 		private TextBox txt메모;
 		private TextBox txt위치;
-		private Label lbl비밀번호;
+		private Label lbl메모;
 		private Label label3;
 		private TextBox txt사입처이름;
 		private Label label2;
@@ -118,7 +118,7 @@ namespace Talrafen.WinFormApp
 			this.pictureBox1 = new PictureBox();
 			this.txt메모 = new TextBox();
 			this.txt위치 = new TextBox();
-			this.lbl비밀번호 = new Label();
+			this.lbl메모 = new Label();
 			this.label3 = new Label();
 			this.txt사입처이름 = new TextBox();
 			this.label2 = new Label();
@@ -160,7 +160,7 @@ namespace Talrafen.WinFormApp
 			this.panel1.Controls.Add(this.pictureBox1);
 			this.panel1.Controls.Add(this.txt메모);
 			this.panel1.Controls.Add(this.txt위치);
-			this.panel1.Controls.Add(this.lbl비밀번호);
+			this.panel1.Controls.Add(this.lbl메모);
 			this.panel1.Controls.Add(this.label3);
 			this.panel1.Controls.Add(this.txt사입처이름);
 			this.panel1.Controls.Add(this.label2);
@@ -223,12 +223,12 @@ namespace Talrafen.WinFormApp
 			this.txt위치.Name = "txt위치";
 			this.txt위치.Size = new Size(258, 21);
 			this.txt위치.TabIndex = 3;
-			this.lbl비밀번호.Location = new Point(18, 182);
-			this.lbl비밀번호.Name = "lbl비밀번호";
-			this.lbl비밀번호.Size = new Size(95, 12);
-			this.lbl비밀번호.TabIndex = 31;
-			this.lbl비밀번호.Text = "메모";
-			this.lbl비밀번호.TextAlign = ContentAlignment.TopRight;
+			this.lbl메모.Location = new Point(18, 182);
+			this.lbl메모.Name = "lbl메모";
+			this.lbl메모.Size = new Size(95, 12);
+			this.lbl메모.TabIndex = 31;
+			this.lbl메모.Text = "메모";
+			this.lbl메모.TextAlign = ContentAlignment.TopRight;
 			this.label3.AutoSize = true;
 			this.label3.Location = new Point(83, 119);
 			this.label3.Name = "label3";
