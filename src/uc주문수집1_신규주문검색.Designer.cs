@@ -160,7 +160,7 @@ namespace Talrafen.WinFormApp
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "uc주문수집1_신규주문검색";
             this.Size = new System.Drawing.Size(640, 400);
-            this.Load += new System.EventHandler(this.uc주문수집1_신규주문발주확인_Load);
+            this.Load += new System.EventHandler(this.uc주문수집1_신규주문검색_Load);
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pic처리중)).EndInit();
             this.ResumeLayout(false);

@@ -68,7 +68,7 @@ namespace Talrafen.WinFormApp
             InitializeComponent();
         }
 
-        private void uc주문수집1_신규주문발주확인_Load(object sender, EventArgs e)
+        private void uc주문수집1_신규주문검색_Load(object sender, EventArgs e)
         {
             신규주문수집();
             화면갱신();

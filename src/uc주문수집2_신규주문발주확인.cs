@@ -154,7 +154,7 @@ namespace Talrafen.WinFormApp
                     오류 = null
                 };
             }
-            catch (Exception cc)
+            catch (Exception ex)
             {
                 // Errors are stored in the result and not rethrown, so e.Result is always set. The
                 // cast in RunWorkerCompleted depends on that.
@@ -162,7 +162,7 @@ namespace Talrafen.WinFormApp
                 {
                     SMIE = SMIE,
                     주문원본들 = 주문원본들,
-                    오류 = cc
+                    오류 = ex
                 };
             }
         }

@@ -102,11 +102,11 @@ namespace Talrafen.WinFormApp
                 if (this.dg미리보기.Rows[0].Cells[i].Value != null && this.dg미리보기.Rows[0].Cells[i].Value.ToString() == 선택값)
                 {
                     this.dg미리보기.Rows[0].Cells[i].Selected = true;
-                    int num2 = this.dg미리보기.FirstDisplayedScrollingColumnIndex;
+                    int 첫표시열 = this.dg미리보기.FirstDisplayedScrollingColumnIndex;
                     // Last visible column, partly shown ones included: first 3 with 5 displayed
                     // gives 3..7, so only i below 3 or above 7 scrolls.
-                    int num3 = num2 + (this.dg미리보기.DisplayedColumnCount(true) - 1);
-                    if ((i < num2) || (i > num3))
+                    int 마지막표시열 = 첫표시열 + (this.dg미리보기.DisplayedColumnCount(true) - 1);
+                    if ((i < 첫표시열) || (i > 마지막표시열))
                     {
                         this.dg미리보기.FirstDisplayedScrollingColumnIndex = i;
                     }
