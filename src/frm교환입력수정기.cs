@@ -41,7 +41,6 @@ namespace Talrafen.WinFormApp
                 this.uc교환편집.송장 = this.송장;
                 this.uc교환편집.작업모드 = this.작업모드;
 
-                using (Dependency.Resolve<I송장저장소>())
                 using (var 주문저장소 = Dependency.Resolve<I주문저장소>())
                 {
                     if (_작업모드 == 교환입력수정기작업모드.교환수정)

@@ -64,12 +64,11 @@ namespace Talrafen.WinFormApp
             // ones.
             this.uc발주확인주문목록.행비활성조건 = (row, 주문) =>
             {
-                주문 주문객체 = 주문;
-                if (주문객체 != null)
+                if (주문 != null)
                 {
-                    if (주문객체.부가정보 != null)
+                    if (주문.부가정보 != null)
                     {
-                        String 알림메세지 = 주문객체.부가정보.알림메세지; 
+                        String 알림메세지 = 주문.부가정보.알림메세지; 
                         if (!String.IsNullOrEmpty(알림메세지))
                         {
                             return true;

@@ -157,8 +157,7 @@ namespace Talrafen.WinFormApp
                 // field.
                 if (this.dg미리보기.Rows[0].Cells[index].Value != null && this.현Combo != null)
                 {
-                    string str = this.dg미리보기.Rows[0].Cells[index].Value.ToString();
-                    this.현Combo.Text = str;
+                    this.현Combo.Text = this.dg미리보기.Rows[0].Cells[index].Value.ToString();
                 }
             }
         }
