@@ -6,13 +6,12 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Timers;
-using SMIETimer = System.Timers.Timer;
 
 namespace Talrafen.WinFormApp
 {
     public class 신규주문알리미
     {
-        private SMIETimer timer;
+        private Timer timer;
         private readonly object 잠금 = new object();
         private Dictionary<판매처, Contracts.SMIE.ISMIE> 자동판매처목록 = new Dictionary<판매처, ISMIE>();
 
@@ -103,7 +102,7 @@ namespace Talrafen.WinFormApp
 
             // The extra 1 ms keeps the interval above zero, so 새로고침's setTimer(0) still fires
             // after 1 ms instead of throwing; 180 seconds becomes 180001 ms.
-            var tmp = new SMIETimer(secInterval * 1000 + 1);
+            var tmp = new Timer(secInterval * 1000 + 1);
             tmp.Elapsed += timer_Elapsed;
             // One-shot timer: internalRefresh rearms it with a fresh timer when it finishes, so a
             // slow fetch never overlaps the next one.
