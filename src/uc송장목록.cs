@@ -370,17 +370,17 @@ namespace Talrafen.WinFormApp
             var 선택행들 = dg송장목록.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index).ToList();
             if (선택행들.Count == 0)
                 return;
-            var 클로저 = new dh
+            var 클로저 = new 다시읽기대상
             {
                 송장일련번호들 = 선택행들.Select(r => (int)r.Cells["일련번호"].Value).ToList(),
-                vc = new dg { vf = this, 그리드인덱스들 = 선택행들.Select(r => r.Index).ToList() }
+                선택행 = new 선택행정보 { 컨트롤 = this, 그리드인덱스들 = 선택행들.Select(r => r.Index).ToList() }
             };
             using (var frm = new frm진행상태())
             {
-                var 작업 = new di { vi = 클로저, frm진행상태 = frm };
+                var 작업 = new 다시읽기작업 { 대상 = 클로저, frm진행상태 = frm };
                 frm.WorkerSupportsCancellation = true;
                 frm.WorkerReportsProgress = true;
-                frm.DoWork += 작업.vj;
+                frm.DoWork += 작업.다시읽기;
                 isRefreshing = true;
                 try
                 {
@@ -398,21 +398,21 @@ namespace Talrafen.WinFormApp
             }
         }
 
-        private sealed partial class di
+        private sealed partial class 다시읽기작업
         {
-            internal dh vi;
+            internal 다시읽기대상 대상;
             internal frm진행상태 frm진행상태;
         }
 
-        private sealed class dh
+        private sealed class 다시읽기대상
         {
             internal List<int> 송장일련번호들;
-            internal dg vc;
+            internal 선택행정보 선택행;
         }
 
-        private sealed class dg
+        private sealed class 선택행정보
         {
-            internal uc송장목록 vf;
+            internal uc송장목록 컨트롤;
             internal List<int> 그리드인덱스들;
         }
 
