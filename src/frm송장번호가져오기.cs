@@ -232,16 +232,16 @@ namespace Talrafen.WinFormApp
 			// picked. -1 is kept when nothing matches.
 			if(기준번호초기값 == -1)
 			{
-				var str = com기준번호열.Items.Cast<string>().Where(str1 => str1.Contains(string.Format("{0}", combo기준번호.Text))).FirstOrDefault();
-				기준번호초기값 = com기준번호열.Items.IndexOf(str ?? "");
+				var 찾은항목 = com기준번호열.Items.Cast<string>().Where(항목 => 항목.Contains(string.Format("{0}", combo기준번호.Text))).FirstOrDefault();
+				기준번호초기값 = com기준번호열.Items.IndexOf(찾은항목 ?? "");
 			}
 
 			com기준번호열.SelectedIndex = 기준번호초기값;
 
 			if(송장번호초기값 == -1)
 			{
-				var str = com송장번호열.Items.Cast<string>().Where(str1 => str1.Contains("송장번호")).FirstOrDefault();
-				송장번호초기값 = com송장번호열.Items.IndexOf(str ?? "");
+				var 찾은항목 = com송장번호열.Items.Cast<string>().Where(항목 => 항목.Contains("송장번호")).FirstOrDefault();
+				송장번호초기값 = com송장번호열.Items.IndexOf(찾은항목 ?? "");
 			}
 
 			com송장번호열.SelectedIndex = 송장번호초기값;
