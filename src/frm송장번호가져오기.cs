@@ -263,22 +263,22 @@ namespace Talrafen.WinFormApp
 				&& this.엑셀미리보기.엑셀값배열 != null 
 				&& this.엑셀미리보기.엑셀값배열.GetLength(0) > 0;
 
-			var b송장I = this.isValid엑셀값배열();
+			var 엑셀값유효 = this.isValid엑셀값배열();
 
 			com시트이름.Enabled = true;
-			this.uc택배사.Enabled = b송장I;
-			com기준번호열.Enabled = b송장I;
-			com송장번호열.Enabled = b송장I;
-			combo기준번호.Enabled = b송장I;
-			chk덮어쓰기.Enabled = b송장I;
-			chk발송처리.Enabled = b송장I;
+			this.uc택배사.Enabled = 엑셀값유효;
+			com기준번호열.Enabled = 엑셀값유효;
+			com송장번호열.Enabled = 엑셀값유효;
+			combo기준번호.Enabled = 엑셀값유효;
+			chk덮어쓰기.Enabled = 엑셀값유효;
+			chk발송처리.Enabled = 엑셀값유효;
 
-			dg송장번호엑셀.Enabled = b송장I;
+			dg송장번호엑셀.Enabled = 엑셀값유효;
 
 			label기준번호설명.Text = "//" + combo기준번호.Text + "가 기재된 열";
-			btn가져오기.Enabled = b송장I && com기준번호열.SelectedIndex >= 0 && com송장번호열.SelectedIndex >= 0;
+			btn가져오기.Enabled = 엑셀값유효 && com기준번호열.SelectedIndex >= 0 && com송장번호열.SelectedIndex >= 0;
 
-			if(!b송장I)
+			if(!엑셀값유효)
 			{
 				label가져오기.Text = "//맨 위의 [찾아보기] 버튼을 누르셔서 송장번호가 기재된 엑셀파일을 불러오세요.";
 			}

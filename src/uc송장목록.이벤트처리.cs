@@ -165,14 +165,14 @@ namespace Talrafen.WinFormApp
             {
                 dg송장목록.Focus();
 
-                var rowie = dg송장목록.HitTest(e.X, e.Y);
+                var 클릭위치 = dg송장목록.HitTest(e.X, e.Y);
                 // Right-clicking outside the current selection selects only the row under the
                 // cursor, so the context menu acts on it. Right-clicking inside a multi-row
                 // selection keeps that selection.
-                if ((rowie.RowIndex >= 0 && rowie.ColumnIndex >= 0) && !dg송장목록.Rows[rowie.RowIndex].Selected)
+                if ((클릭위치.RowIndex >= 0 && 클릭위치.ColumnIndex >= 0) && !dg송장목록.Rows[클릭위치.RowIndex].Selected)
                 {
                     모두해제();
-                    dg송장목록.Rows[rowie.RowIndex].Selected = true;
+                    dg송장목록.Rows[클릭위치.RowIndex].Selected = true;
                 }
             }
         }
