@@ -47,8 +47,7 @@ namespace Talrafen.WinFormApp
                     if (dg송장번호전송.SelectedRows.Count == 0) return -1;
                     var rowIdx = dg송장번호전송.SelectedRows[0].Index;
                     if (dg송장번호전송.Rows[rowIdx].Cells["판매처일련번호"].Value == null) return -1;
-                    var val = (int)dg송장번호전송.Rows[rowIdx].Cells["판매처일련번호"].Value;
-                    return val;
+                    return (int)dg송장번호전송.Rows[rowIdx].Cells["판매처일련번호"].Value;
                 }
                 catch { return -1; }
             }
