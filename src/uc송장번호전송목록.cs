@@ -299,7 +299,7 @@ namespace Talrafen.WinFormApp
         {
             try
             {
-                int idx = 0;
+                int 남은개수 = 0;
                 for (int rowIdx = 0; rowIdx < dg송장번호전송.Rows.Count; rowIdx++)
                 {
                     var cell = dg송장번호전송.Rows[rowIdx].Cells["송장번호전송"];
@@ -310,10 +310,10 @@ namespace Talrafen.WinFormApp
                         && !string.IsNullOrEmpty(cell.Value as string)
                         && ((string)cell.Value).EndsWith("%"))
                     {
-                        idx++;
+                        남은개수++;
                     }
                 }
-                return idx;
+                return 남은개수;
             }
             catch { return 0; }
         }
