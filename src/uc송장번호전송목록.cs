@@ -47,8 +47,7 @@ namespace Talrafen.WinFormApp
                     if (dg송장번호전송.SelectedRows.Count == 0) return -1;
                     var rowIdx = dg송장번호전송.SelectedRows[0].Index;
                     if (dg송장번호전송.Rows[rowIdx].Cells["판매처일련번호"].Value == null) return -1;
-                    var val = (int)dg송장번호전송.Rows[rowIdx].Cells["판매처일련번호"].Value;
-                    return val;
+                    return (int)dg송장번호전송.Rows[rowIdx].Cells["판매처일련번호"].Value;
                 }
                 catch { return -1; }
             }
@@ -300,7 +299,7 @@ namespace Talrafen.WinFormApp
         {
             try
             {
-                int idx = 0;
+                int 남은개수 = 0;
                 for (int rowIdx = 0; rowIdx < dg송장번호전송.Rows.Count; rowIdx++)
                 {
                     var cell = dg송장번호전송.Rows[rowIdx].Cells["송장번호전송"];
@@ -311,10 +310,10 @@ namespace Talrafen.WinFormApp
                         && !string.IsNullOrEmpty(cell.Value as string)
                         && ((string)cell.Value).EndsWith("%"))
                     {
-                        idx++;
+                        남은개수++;
                     }
                 }
-                return idx;
+                return 남은개수;
             }
             catch { return 0; }
         }
