@@ -9,7 +9,7 @@ namespace Talrafen.WebApiProxy.DataManagers
     {
         public IEnumerable<주문> select주문목록By송장일련번호들(int[] 송장일련번호들)
         {
-            return 호출<IEnumerable<주문>>("select주문목록By송장일련번호들", (object)송장일련번호들);
+            return 호출<IEnumerable<주문>>("select주문목록By송장일련번호들", 송장일련번호들);
         }
 
         public IEnumerable<주문> select정상주문목록(int 송장일련번호)
