@@ -1,5 +1,5 @@
 // Stand-in for the sign-in service: accounts made by sign-up, sub-users of a company listed in seed.json
-// (managed on the web site, which is not rebuilt), login that sets the AccessToken cookie, and the company
+// (managed on the web site), login that sets the AccessToken cookie, and the company
 // DB create/update that records versions. The usage period always reads as expired (unpaid).
 using System;
 using System.Collections.Generic;

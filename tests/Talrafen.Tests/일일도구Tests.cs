@@ -15,7 +15,7 @@ using Xunit;
 namespace Talrafen.Tests
 {
     /// <summary>
-    /// The daily tools (issue 13), each form driven through its own handlers on data in the test server.
+    /// The daily tools, each form driven through its own handlers on data in the test server.
     /// </summary>
     [Collection("Dependency")]
     public class 일일도구Tests : IDisposable

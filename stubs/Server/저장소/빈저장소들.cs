@@ -1,4 +1,4 @@
-// Replacement for the program's web API: the repositories on which the program calls no method yet.
+// Replacement for the program's web API: the repositories on which the program calls no method.
 using Talrafen.Contracts.Data.DataManagers;
 
 namespace Talrafen.Server.저장소
