@@ -91,7 +91,7 @@ namespace Talrafen.Tests
                 탭.SelectedIndex = 0;
                 탭.SelectedIndex = 1;
 
-                var 창 = (ToolStripMenuItem)Program.MDI부모.MainMenuStrip.MdiWindowListItem;
+                var 창 = Program.MDI부모.MainMenuStrip.MdiWindowListItem;
                 창.ShowDropDown();
                 창.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.EndsWith("발송처리")).PerformClick();
 
