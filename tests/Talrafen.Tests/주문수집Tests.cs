@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Talrafen.Contracts.Data.DataManagers;
 using Talrafen.Contracts.Entities;
 using Talrafen.Contracts.Excel;
-using Talrafen.Contracts.OrderBiz;
 using Talrafen.WinFormApp;
 using Xunit;
 
