@@ -1,5 +1,5 @@
 // Stands in for SHDocVw (Internet Explorer automation) and mshtml (its document object model), the types
-// WebPageOpener.cs uses. Each navigation is recorded; the page is not fetched, so the document has no elements.
+// 웹페이지열기.cs uses. Each navigation is recorded; the page is not fetched, so the document has no elements.
 using System.Collections.Generic;
 
 namespace SHDocVw
