@@ -421,7 +421,7 @@ namespace Talrafen.WinFormApp
 			btn스캔확인.Enabled = true;
 			chk사이트자동송장번호전송.Enabled = true;
 
-			var 로그인성공유무 = dicSMIE.Values.Where(smie => smie != null && smie.Is로그인).Select(smie => smie.판매처.이름).ToArray();
+			var 로그인성공판매처이름들 = dicSMIE.Values.Where(smie => smie != null && smie.Is로그인).Select(smie => smie.판매처.이름).ToArray();
 			var 로그인실패 = dicSMIE.Keys.Where(판매처일련번호 => dicSMIE[판매처일련번호] != null && dicSMIE[판매처일련번호].Is로그인 == false).Select(판매처일련번호 => 판매처목록.get(판매처일련번호).이름).ToArray();
 			var 미지원 = dicSMIE.Keys.Where(판매처일련번호 => dicSMIE[판매처일련번호] == null).Select(판매처일련번호 => 판매처목록.get(판매처일련번호).이름).ToArray();
 
@@ -429,7 +429,7 @@ namespace Talrafen.WinFormApp
 			sbHtml.Append("<div style='padding:8px;color:blue;background-color:#ffffdd;border:1px solid #e3e3e3;'>");
 			sbHtml.Append(webtxt.get이미지태그(Resources.정보));
 			sbHtml.Append(" 사이트 자동 송장번호전송 기능이 활성화 되었습니다.<br/>");
-			sbHtml.AppendFormat("<div style='padding-left:20px;color:#333333;'>로그인 성공 : {0}</div>", string.Join(", ", 로그인성공유무));
+			sbHtml.AppendFormat("<div style='padding-left:20px;color:#333333;'>로그인 성공 : {0}</div>", string.Join(", ", 로그인성공판매처이름들));
 			if (로그인실패.Length > 0)
 				sbHtml.AppendFormat("<div style='padding-left:20px;color:#cc4444;'>로그인 실패 : {0}</div>", string.Join(", ", 로그인실패));
 			if (미지원.Length > 0)
